@@ -4,6 +4,9 @@ using Valvidor.Comun.Servicios;
 using Valvidor.Comercios.ClienteGrpc.DTO.Comun;
 using Valvidor.Comercios.ClienteGrpc.DTO.EstadoDeCuenta;
 using Valvidor.Comercios.ClienteGrpc.Enums;
+using EstadoConsignacionEnum = Valvidor.Comercios.ClienteGrpc.Enums.EstadoConsignacionEnum;
+using EstadoFinancieroEnum = Valvidor.Comercios.ClienteGrpc.Enums.EstadoFinancieroEnum;
+using TipoTransaccionVendedorEnum = Valvidor.Comercios.ClienteGrpc.Enums.TipoTransaccionVendedorEnum;
 
 namespace Valvidor.Comercios.ClienteGrpc.Wrapper;
 

@@ -10,7 +10,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
     /// request and awaits one unary call. A non-OK status reaches the caller as RpcException, since
     /// nothing is caught or retried here.
     /// </summary>
-    public class EstadoDeCuentaGrpcClienteWrapper : IEstadoDeCuentaClienteWrapper
+    public class EstadoDeCuentaGrpcClienteWrapper : IEstadoDeCuentaGrpcClienteWrapper
     {
         private readonly ServicioEstadoDeCuenta.ServicioEstadoDeCuentaClient _estadoDeCuentaClient;
 
@@ -136,12 +136,10 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
 
         public async Task<ObtenerEstadosDeCuentaResponse> ObtenerEstadosDeCuenta(Guid ComercioId, Guid AdministradorId, int Limit, int Offset)
         {
-            // This request names the field AdministardorId, unlike ObtenerEstadoDeCuentaRequest,
-            // so the assignment must use that generated name.
             var request = new ObtenerEstadosDeCuentaRequest
             {
                 ComercioId = ComercioId.ToString(),
-                AdministardorId = AdministradorId.ToString(),
+                AdministradorId = AdministradorId.ToString(),
                 Limit = Limit,
                 Offset = Offset
             };

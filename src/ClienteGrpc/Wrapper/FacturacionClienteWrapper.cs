@@ -38,10 +38,10 @@ public class FacturacionClienteWrapper(
     }
 
     /// <summary>
-    /// The defaults request the first page of 100 merchant ids. Total is reported by the server and
+    /// The defaults request the first page of 100 merchant ids. Cantidad is reported by the server and
     /// can exceed the number returned.
     /// </summary>
-    public async Task<(int Total, ICollection<string> Lista)> ObtenerComercioIdsEnProcesoFacturaComision(int offset = 0, int limit = 100)
+    public async Task<(int Cantidad, ICollection<string> Ids)> ObtenerComercioIdsEnProcesoFacturaComision(int offset = 0, int limit = 100)
     {
         var request = new ObtenerComercioIdsEnProcesoFacturaComisionRequest
         {

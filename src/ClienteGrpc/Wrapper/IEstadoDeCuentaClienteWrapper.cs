@@ -2,6 +2,7 @@ using Valvidor.Comercios.ClienteGrpc.Commands;
 using Valvidor.Comercios.ClienteGrpc.DTO.Comun;
 using Valvidor.Comercios.ClienteGrpc.DTO.EstadoDeCuenta;
 using Valvidor.Comercios.ClienteGrpc.Enums;
+using EstadoFinancieroEnum = Valvidor.Comercios.ClienteGrpc.Enums.EstadoFinancieroEnum;
 
 namespace Valvidor.Comercios.ClienteGrpc.Wrapper
 {

@@ -1,3 +1,5 @@
+using Valvidor.Comercios.ClienteGrpc.Protos;
+
 namespace Valvidor.Comercios.ClienteGrpc.Wrapper
 {
 	/// <summary>

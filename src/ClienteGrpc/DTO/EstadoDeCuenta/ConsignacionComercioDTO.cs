@@ -12,7 +12,7 @@ public class ConsignacionComercioDTO
     public string NombreComercio { get; set; }
     public string Banco { get; set; }
     public string NumeroDeCuenta { get; set; }
-    public EstadoConsignacionEnum EstadoConsignacion { get; set; }
+    public Enums.EstadoConsignacionEnum EstadoConsignacion { get; set; }
     public DateTime FechaConsignacion { get; set; }
     public decimal Valor { get; set; }
 }

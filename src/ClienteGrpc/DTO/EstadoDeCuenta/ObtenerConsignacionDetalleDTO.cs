@@ -13,7 +13,7 @@ public class ObtenerConsignacionDetalleDTO
     public string NombreComercio { get; set; }
     public long CantidadTotal { get; set; }
     public decimal SaldoTotal { get; set; }
-    public EstadoConsignacionEnum EstadoConsignacion { get; set; }
+    public Enums.EstadoConsignacionEnum EstadoConsignacion { get; set; }
     public DateTime Fecha { get; set; }
     public string NombreArchivoGenerado { get; set; }
     public InformacionTransaccionesConsignacionDTO InformacionTransacciones { get; set; }

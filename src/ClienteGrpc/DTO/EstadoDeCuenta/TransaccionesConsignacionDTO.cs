@@ -10,9 +10,9 @@ public class TransaccionesConsignacionDTO
 {
     public Guid Id { get; set; }
     public string TransaccionId { get; set; }
-    public TipoTransaccionVendedorEnum TipoTransaccion { get; set; }
+    public Enums.TipoTransaccionVendedorEnum TipoTransaccion { get; set; }
     public decimal Saldo { get; set; }
-    public EstadoFinancieroEnum Estado { get; set; }
+    public Enums.EstadoFinancieroEnum Estado { get; set; }
     public DateTime FechaTransaccion { get; set; }
     public string CreditoIdExterno { get; set; }
     public string CodigoAutorizacion { get; set; }

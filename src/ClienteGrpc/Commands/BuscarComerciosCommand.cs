@@ -1,0 +1,10 @@
+namespace Valvidor.Comercios.ClienteGrpc.Commands;
+
+public class BuscarComerciosCommand
+{
+    public List<FiltroCommand> Filtros { get; set; } = [];
+    public string SortBy { get; set; } = string.Empty;
+    public string SortOrder { get; set; } = "desc";
+    public int Limit { get; set; } = 10;
+    public int Offset { get; set; }
+}
