@@ -148,8 +148,8 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 Longitud = command.Longitud,
                 DetalleLugar = command.DetalleLugar,
                 SucursalIdExterno = command.SucursalIdExterno,
-                CuentaPagoId = command.CuentaPagoId?.ToString(),
-                SupervisorId = command.SupervisorId?.ToString(),
+                CuentaPagoId = command.CuentaPagoId?.ToString() ?? string.Empty,
+                SupervisorId = command.SupervisorId?.ToString() ?? string.Empty,
             };
 
             if (horarioRequest != null)

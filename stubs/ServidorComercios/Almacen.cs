@@ -1,0 +1,111 @@
+// Stand-in del back-end de comercios: almacén en memoria. Lo que crean, cambian o borran las llamadas
+// queda aquí; lo que ninguna llamada crea viene de semilla.json. No es el back-end real.
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using Grpc.Core;
+using Valvidor.Comercios;
+
+namespace ServidorComercios;
+
+public class Almacen
+{
+    public required Semilla Semilla { get; init; }
+    public Dictionary<string, ComercioSemilla> Comercios { get; } = new();
+    public Dictionary<string, CuentaBancaria> Cuentas { get; } = new();
+    public Dictionary<string, Sucursal> Sucursales { get; } = new();
+    public Dictionary<string, ObtenerDispositivoResponse> Dispositivos { get; } = new();
+    public Dictionary<string, Empleado> Empleados { get; } = new();
+    public Dictionary<string, ByteString> Logos { get; } = new();
+
+    public static Almacen Cargar(string ruta)
+    {
+        var almacen = new Almacen { Semilla = JsonParser.Default.Parse<Semilla>(File.ReadAllText(ruta)) };
+        foreach (var comercio in almacen.Semilla.Comercios)
+            almacen.Comercios[comercio.Comercio.ComercioId] = comercio;
+        return almacen;
+    }
+
+    /// <summary>
+    /// Atiende una llamada con el almacén bloqueado, porque Kestrel atiende llamadas en paralelo.
+    /// </summary>
+    public Task<T> Responder<T>(Func<T> respuesta)
+    {
+        lock (this)
+            return Task.FromResult(respuesta());
+    }
+
+    public static T Buscar<T>(IDictionary<string, T> tabla, string id, string que) =>
+        tabla.TryGetValue(id, out var valor) ? valor : throw NoEncontrado(que, id);
+
+    public static RpcException NoEncontrado(string que, string id) =>
+        new(new Status(StatusCode.NotFound, $"{que} {id} no existe"));
+
+    public static string NuevoId() => Guid.NewGuid().ToString();
+
+    public static IEnumerable<T> Paginar<T>(IEnumerable<T> lista, int offset, int limit) =>
+        lista.Skip(Math.Max(offset, 0)).Take(limit > 0 ? limit : int.MaxValue);
+
+    /// <summary>
+    /// Aplica los filtros en orden: cada uno se une al resultado anterior con su OperadorLogico
+    /// ("or", si no "and"). Operadores: igual (eq, =), distinto (ne, !=) y contiene (like).
+    /// </summary>
+    public static bool CumpleFiltros(IMessage mensaje, IEnumerable<Filtro> filtros)
+    {
+        bool? resultado = null;
+        foreach (var filtro in filtros)
+        {
+            var valor = ValorCampo(mensaje, filtro.Campo);
+            var esperado = filtro.Valor?.Texto ?? "";
+            var cumple = filtro.Operador.ToLowerInvariant() switch
+            {
+                "igual" or "eq" or "=" or "==" => string.Equals(valor, esperado, StringComparison.OrdinalIgnoreCase),
+                "distinto" or "ne" or "!=" => !string.Equals(valor, esperado, StringComparison.OrdinalIgnoreCase),
+                "contiene" or "like" or "contains" => valor.Contains(esperado, StringComparison.OrdinalIgnoreCase),
+                _ => throw new RpcException(new Status(StatusCode.InvalidArgument, $"Operador {filtro.Operador} desconocido"))
+            };
+            resultado = resultado is null ? cumple
+                : filtro.OperadorLogico.Equals("or", StringComparison.OrdinalIgnoreCase) ? resultado.Value || cumple
+                : resultado.Value && cumple;
+        }
+        return resultado ?? true;
+    }
+
+    /// <summary>
+    /// Ordena por el campo nombrado, "desc" invierte; sin campo deja el orden de llegada.
+    /// </summary>
+    public static IEnumerable<T> Ordenar<T>(IEnumerable<T> lista, Func<T, IMessage> mensaje, string campo, string orden)
+    {
+        if (string.IsNullOrEmpty(campo)) return lista;
+        var ordenada = lista.OrderBy(x => ValorCampo(mensaje(x), campo), StringComparer.OrdinalIgnoreCase);
+        return orden.Equals("desc", StringComparison.OrdinalIgnoreCase) ? ordenada.Reverse() : ordenada;
+    }
+
+    /// <summary>
+    /// El texto de un campo del mensaje, nombrado con o sin guiones bajos y sin importar mayúsculas.
+    /// </summary>
+    public static string ValorCampo(IMessage mensaje, string campo)
+    {
+        var clave = campo.Replace("_", "");
+        var descriptor = mensaje.Descriptor.Fields.InDeclarationOrder()
+            .FirstOrDefault(f => f.Name.Replace("_", "").Equals(clave, StringComparison.OrdinalIgnoreCase))
+            ?? throw new RpcException(new Status(StatusCode.InvalidArgument, $"Campo {campo} desconocido"));
+        return descriptor.Accessor.GetValue(mensaje)?.ToString() ?? "";
+    }
+
+    /// <summary>
+    /// Copia los campos de un mensaje a otro tipo con los mismos números de campo.
+    /// </summary>
+    public static T Convertir<T>(IMessage origen) where T : IMessage<T>, new() =>
+        new MessageParser<T>(() => new T()).WithDiscardUnknownFields(true).ParseFrom(origen.ToByteString());
+}
+
+public record CuentaBancaria(string ComercioId, ObtenerCuentaBancariaResponse Datos);
+
+public record Sucursal(string ComercioId, SucursalResponse Datos);
+
+public class Empleado(string id, CrearNuevoEmpleadoRequest datos)
+{
+    public string Id { get; } = id;
+    public CrearNuevoEmpleadoRequest Datos { get; } = datos;
+    public string Estado { get; set; } = "Activo";
+}

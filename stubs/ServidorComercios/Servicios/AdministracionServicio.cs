@@ -1,0 +1,485 @@
+// Stand-in del back-end de comercios: ServicioAdministracion desde el almacén en memoria. Sin reglas de
+// negocio más allá de lo que dice el nombre de cada rpc. No es el back-end real.
+using Google.Protobuf.WellKnownTypes;
+using Grpc.Core;
+using Valvidor.Comercios;
+using static ServidorComercios.Almacen;
+
+namespace ServidorComercios.Servicios;
+
+public class AdministracionServicio(Almacen a) : ServicioAdministracion.ServicioAdministracionBase
+{
+    private ComercioSemilla Comercio(string id) => Buscar(a.Comercios, id, "Comercio");
+
+    private CuentaBancaria Cuenta(string id, string comercioId) =>
+        a.Cuentas.TryGetValue(id, out var c) && c.ComercioId == comercioId ? c : throw NoEncontrado("Cuenta bancaria", id);
+
+    private Sucursal SucursalPorId(string id) => Buscar(a.Sucursales, id, "Sucursal");
+
+    private ObtenerDispositivoResponse Dispositivo(string id) => Buscar(a.Dispositivos, id, "Dispositivo");
+
+    private Empleado Empleado(string id, string comercioId) =>
+        a.Empleados.TryGetValue(id, out var e) && e.Datos.ComercioId == comercioId ? e : throw NoEncontrado("Empleado", id);
+
+    private DetalleRolResponse? Rol(string nombre) => a.Semilla.Roles.FirstOrDefault(r => r.Nombre == nombre);
+
+    public override Task<ObtenerEntidadesRecaudadorasResponse> ObtenerEntidadesRecaudadoras(Empty r, ServerCallContext c) =>
+        a.Responder(() => new ObtenerEntidadesRecaudadorasResponse { Entidades = { a.Semilla.EntidadesRecaudadoras } });
+
+    public override Task<ActualizarComercioResponse> ActualizarComercio(ActualizarComercioRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var comercio = Comercio(r.ComercioId).Comercio;
+        if (r.HasLogoFile)
+        {
+            a.Logos[r.ComercioId] = r.LogoFile;
+            comercio.LogoUrl = $"/logos/{r.ComercioId}{r.FileExtension}";
+        }
+        if (r.HasDescripcion) comercio.Descripcion = r.Descripcion;
+        if (r.HasNombreComercial) comercio.NombreComercial = r.NombreComercial;
+        return new ActualizarComercioResponse { Resultado = true };
+    });
+
+    public override Task<ObtenerComercioResponse> ObtenerComercio(ObtenerComercioRequest r, ServerCallContext c) =>
+        a.Responder(() => Comercio(r.ComercioId).Comercio.Clone());
+
+    // Cuentas bancarias: la primera cuenta de un comercio es la principal, y solo una lo es.
+    private void MarcarPrincipal(CuentaBancaria cuenta)
+    {
+        foreach (var otra in a.Cuentas.Values.Where(x => x.ComercioId == cuenta.ComercioId))
+            otra.Datos.EsCuentaPrincipal = otra == cuenta;
+    }
+
+    public override Task<CrearCuentaBancariaResponse> CrearCuentaBancaria(CrearCuentaBancariaRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        Comercio(r.ComercioId);
+        var entidad = a.Semilla.EntidadesBancarias.FirstOrDefault(e => e.Id == r.EntidadBancariaId)
+            ?? throw NoEncontrado("Entidad bancaria", r.EntidadBancariaId);
+        var cuenta = new CuentaBancaria(r.ComercioId, new ObtenerCuentaBancariaResponse
+        {
+            Id = NuevoId(),
+            NombreCuentaBancaria = r.NombreCuentaBancaria,
+            NumeroCuentaBancaria = r.NumeroCuentaBancaria,
+            NombreEntidadBancaria = entidad.Nombre,
+            TipoCuentaBancaria = r.TipoCuentaBancaria,
+            FormaPago = r.FormaPago,
+            AliasCuentaBancaria = r.AliasCuentaBancaria,
+            Activo = true
+        });
+        a.Cuentas[cuenta.Datos.Id] = cuenta;
+        if (!a.Cuentas.Values.Any(x => x.ComercioId == r.ComercioId && x.Datos.EsCuentaPrincipal)) MarcarPrincipal(cuenta);
+        return new CrearCuentaBancariaResponse { Resultado = true };
+    });
+
+    public override Task<ActualizarCuentaBancariaResponse> ActualizarCuentaBancaria(ActualizarCuentaBancariaRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var cuenta = Cuenta(r.CuentaBancariaId, r.ComercioId);
+        cuenta.Datos.AliasCuentaBancaria = r.AliasCuentaBancaria;
+        if (r.EsCuentaPrincipal) MarcarPrincipal(cuenta);
+        return new ActualizarCuentaBancariaResponse { Resultado = true };
+    });
+
+    public override Task<EliminarCuentaBancariaResponse> EliminarCuentaBancaria(EliminarCuentaBancariaRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        a.Cuentas.Remove(Cuenta(r.CuentaBancariaId, r.ComercioId).Datos.Id);
+        return new EliminarCuentaBancariaResponse { Resultado = true };
+    });
+
+    public override Task<ObtenerCuentaBancariaResponse> ObtenerCuentaBancariaPorId(ObtenerCuentaBancariaPorIdRequest r, ServerCallContext c) =>
+        a.Responder(() => Cuenta(r.CuentaBancariaId, r.ComercioId).Datos.Clone());
+
+    public override Task<ObtenerCuentasBancariasResponse> ObtenerCuentasBancarias(ObtenerCuentasBancariasRequest r, ServerCallContext c) =>
+        a.Responder(() => new ObtenerCuentasBancariasResponse
+        {
+            Cuentas = { a.Cuentas.Values.Where(x => x.ComercioId == r.ComercioId).Select(x => x.Datos.Clone()) }
+        });
+
+    // Sucursales
+    private void LlenarSucursal(SucursalResponse s, string comercioId, ActualizarSucursalRequest r)
+    {
+        s.Nombre = r.NombreSucursal;
+        s.Direccion = string.Join(", ", new[] { r.Linea1, r.Linea2, r.Ciudad, r.Provincia, r.Pais, r.CodigoZip }.Where(x => x != ""));
+        s.Telefono = r.TelefonoSucursal;
+        s.CorreoElectronico = r.CorreoSucursal;
+        s.SucursalIdExterno = r.SucursalIdExterno;
+        s.Horario.Clear();
+        s.Horario.Add(r.Horario.Select(Convertir<HorarioResponse>));
+        s.CuentaPago = a.Cuentas.TryGetValue(r.CuentaPagoId, out var cuenta) && cuenta.ComercioId == comercioId
+            ? Convertir<SucursalResponse.Types.CuentaPagoResponse>(cuenta.Datos) : null;
+        s.Supervisor = a.Empleados.TryGetValue(r.SupervisorId, out var e) && e.Datos.ComercioId == comercioId
+            ? new SucursalResponse.Types.SupervisorResponse
+            {
+                Id = e.Id, Nombres = e.Datos.Nombres, Apellidos = e.Datos.Apellidos,
+                CorreoElectronico = e.Datos.CorreoElectronico, IdExterno = e.Datos.IdExterno
+            }
+            : null;
+    }
+
+    public override Task<CrearSucursalResponse> CrearSucursal(CrearSucursalRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        Comercio(r.ComercioId);
+        var sucursal = new Sucursal(r.ComercioId, new SucursalResponse { Id = NuevoId(), Estado = "Activa" });
+        LlenarSucursal(sucursal.Datos, r.ComercioId, new ActualizarSucursalRequest
+        {
+            NombreSucursal = r.NombreSucursal, TelefonoSucursal = r.TelefonoSucursal, CorreoSucursal = r.CorreoSucursal,
+            Linea1 = r.Linea1, Linea2 = r.Linea2, Provincia = r.Provincia, Ciudad = r.Ciudad, Pais = r.Pais, CodigoZip = r.CodigoZip,
+            SucursalIdExterno = r.SucursalIdExterno, CuentaPagoId = r.CuentaPagoId, SupervisorId = r.SupervisorId, Horario = { r.Horario }
+        });
+        a.Sucursales[sucursal.Datos.Id] = sucursal;
+        return new CrearSucursalResponse { Id = sucursal.Datos.Id, Estado = sucursal.Datos.Estado };
+    });
+
+    public override Task<ActualizarSucursalResponse> ActualizarSucursal(ActualizarSucursalRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var sucursal = SucursalPorId(r.SucursalId);
+        LlenarSucursal(sucursal.Datos, sucursal.ComercioId, r);
+        return new ActualizarSucursalResponse { Id = sucursal.Datos.Id, Estado = sucursal.Datos.Estado };
+    });
+
+    public override Task<DesactivarSucursalResponse> DesactivarSucursal(DesactivarSucursalRequest r, ServerCallContext c) =>
+        a.Responder(() => new DesactivarSucursalResponse { EstadoSucursal = SucursalPorId(r.SucursalId).Datos.Estado = "Inactiva" });
+
+    public override Task<ReactivarSucursalResponse> ReactivarSucursal(ReactivarSucursalRequest r, ServerCallContext c) =>
+        a.Responder(() => new ReactivarSucursalResponse { EstadoSucursal = SucursalPorId(r.SucursalId).Datos.Estado = "Activa" });
+
+    public override Task<EliminarSucursalResponse> EliminarSucursal(EliminarSucursalRequest r, ServerCallContext c) =>
+        a.Responder(() => new EliminarSucursalResponse { Resultado = a.Sucursales.Remove(SucursalPorId(r.SucursalId).Datos.Id) });
+
+    public override Task<ObtenerSucursalResponse> ObtenerSucursalPorId(ObtenerSucursalPorIdRequest r, ServerCallContext c) =>
+        a.Responder(() => new ObtenerSucursalResponse { Resultado = SucursalPorId(r.SucursalId).Datos.Clone() });
+
+    private ObtenerSucursalesResponse Sucursales(string comercioId, int offset, int limit)
+    {
+        Comercio(comercioId);
+        var lista = a.Sucursales.Values.Where(s => s.ComercioId == comercioId).Select(s => s.Datos).ToList();
+        return new ObtenerSucursalesResponse { TotalSucursales = lista.Count, Resultado = { Paginar(lista, offset, limit).Select(s => s.Clone()) } };
+    }
+
+    public override Task<ObtenerSucursalesResponse> ObtenerSucursales(ObtenerSucursalesRequest r, ServerCallContext c) =>
+        a.Responder(() => Sucursales(r.ComercioId, r.Offset, r.Limit));
+
+    public override Task<ObtenerSucursalesResponse> ObtenerSucursalesComercio(ObtenerSucursalesComercioRequest r, ServerCallContext c) =>
+        a.Responder(() => Sucursales(r.ComercioId, r.Offset, r.Limit));
+
+    // Dispositivos: PorValidar al crearse, Activo al validarse, Inactivo al desactivarse.
+    private ObtenerDispositivoResponse NuevoDispositivo(string sucursalId, string nombre, string estado)
+    {
+        var sucursal = SucursalPorId(sucursalId);
+        var dispositivo = new ObtenerDispositivoResponse
+        {
+            Id = NuevoId(), Nombre = nombre, EstadoDispositivo = estado, SucursalId = sucursalId, SucursalNombre = sucursal.Datos.Nombre,
+            ComercioId = sucursal.ComercioId, NombreComercio = Comercio(sucursal.ComercioId).Comercio.NombreComercial ?? ""
+        };
+        a.Dispositivos[dispositivo.Id] = dispositivo;
+        return dispositivo;
+    }
+
+    private void CambiarSucursal(ObtenerDispositivoResponse dispositivo, string sucursalId)
+    {
+        var sucursal = SucursalPorId(sucursalId);
+        dispositivo.SucursalId = sucursalId;
+        dispositivo.SucursalNombre = sucursal.Datos.Nombre;
+    }
+
+    public override Task<CrearDispositivoResponse> CrearDispositivo(CrearDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var d = NuevoDispositivo(r.SucursalId, r.NombreDispositivo, "PorValidar");
+        d.Identificador = r.Identificador;
+        d.TipoDispositivo = r.TipoDispositivo;
+        d.Descripcion = r.Descripcion;
+        return new CrearDispositivoResponse
+        {
+            Id = d.Id, EstadoDispositivo = d.EstadoDispositivo, ComercioId = d.ComercioId, SucursalId = d.SucursalId,
+            Nombre = d.Nombre, Descripcion = d.Descripcion, Resultado = "Creado"
+        };
+    });
+
+    public override Task<CrearDispositivoDesdeAdministradorResponse> CrearDispositivoDesdeAdministrador(CrearDispositivoDesdeAdministradorRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var d = NuevoDispositivo(r.SucursalId, r.NombreAdministrador, "Activo");
+        Empleado(r.EmpleadoId, d.ComercioId);
+        d.Identificador = r.EmpleadoId;
+        return new CrearDispositivoDesdeAdministradorResponse { Resultado = true };
+    });
+
+    public override Task<ActualizarDispositivoResponse> ActualizarDispositivo(ActualizarDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var d = Dispositivo(r.DispositivoId);
+        CambiarSucursal(d, r.SucursalId);
+        d.Nombre = r.Nombre;
+        d.Descripcion = r.Descripcion;
+        return new ActualizarDispositivoResponse { Id = d.Id, EstadoDispositivo = d.EstadoDispositivo, Nombre = d.Nombre, Descripcion = d.Descripcion };
+    });
+
+    public override Task<VincularDispositivoSucursalResponse> VincularDispositivoSucursal(VincularDispositivoSucursalRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        CambiarSucursal(Dispositivo(r.DispositivoId), r.SucursalId);
+        return new VincularDispositivoSucursalResponse { Resultado = true };
+    });
+
+    public override Task<DesactivarDispositivoResponse> DesactivarDispositivo(DesactivarDispositivoRequest r, ServerCallContext c) =>
+        a.Responder(() => new DesactivarDispositivoResponse { EstadoDispositivo = Dispositivo(r.DispositivoId).EstadoDispositivo = "Inactivo" });
+
+    public override Task<ReactivarDispositivoResponse> ReactivarDispositivo(ReactivarDispositivoRequest r, ServerCallContext c) =>
+        a.Responder(() => new ReactivarDispositivoResponse { EstadoDispositivo = Dispositivo(r.DispositivoId).EstadoDispositivo = "Activo" });
+
+    public override Task<EliminarDispositivoResponse> EliminarDispositivo(EliminarDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        a.Dispositivos.Remove(Dispositivo(r.DispositivoId).Id);
+        return new EliminarDispositivoResponse { EstadoDispositivo = "Eliminado" };
+    });
+
+    public override Task<ObtenerDispositivoResponse> ObtenerDispositivo(ObtenerDispositivoRequest r, ServerCallContext c) =>
+        a.Responder(() => Dispositivo(r.DispositivoId).Clone());
+
+    public override Task<ObtenerDispositivoPorIdResponse> ObtenerDispositivoPorId(ObtenerDispositivoPorIdRequest r, ServerCallContext c) =>
+        a.Responder(() => Convertir<ObtenerDispositivoPorIdResponse>(Dispositivo(r.DispositivoId)));
+
+    private ObtenerDispositivosResponse Dispositivos(string comercioId, string? sucursalId, int offset, int limit)
+    {
+        Comercio(comercioId);
+        var lista = a.Dispositivos.Values.Where(d => d.ComercioId == comercioId && (sucursalId == null || d.SucursalId == sucursalId)).ToList();
+        return new ObtenerDispositivosResponse
+        {
+            TotalRegistros = lista.Count,
+            Dispositivos = { Paginar(lista, offset, limit).Select(Convertir<DispositivoResponse>) }
+        };
+    }
+
+    public override Task<ObtenerDispositivosResponse> ObtenerDispositivos(ObtenerDispositivosRequest r, ServerCallContext c) =>
+        a.Responder(() => Dispositivos(r.ComercioId, null, r.Offset, r.Limit));
+
+    public override Task<ObtenerDispositivosResponse> ObtenerDispositivosComercio(ObtenerDispositivosComercioRequest r, ServerCallContext c) =>
+        a.Responder(() => Dispositivos(r.ComercioId, null, r.Offset, r.Limit));
+
+    public override Task<ObtenerDispositivosResponse> ObtenerDispositivosPorSucursal(ObtenerDispositivosPorSucursalRequest r, ServerCallContext c) =>
+        a.Responder(() => Dispositivos(r.ComercioId, SucursalPorId(r.SucursalId).Datos.Id, r.Offset, r.Limit));
+
+    public override Task<ObtenerDispositivoPorComercioResponse> ObtenerDispositivoPorComercio(ObtenerDispositivoPorComercioRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var d = a.Dispositivos.Values.FirstOrDefault(x => x.ComercioId == r.ComercioId) ?? throw NoEncontrado("Dispositivo del comercio", r.ComercioId);
+        return new ObtenerDispositivoPorComercioResponse
+        {
+            DispositivoId = d.Id, Nombre = d.Nombre,
+            Sucursal = new DispositivoSucursalResponse { Id = d.SucursalId, Nombre = d.SucursalNombre },
+            Comercio = new DispositivoComercioResponse { Id = d.ComercioId, Nombre = d.NombreComercio }
+        };
+    });
+
+    public override Task<SolicitarCodigoValidacionDispositivoResponse> SolicitarCodigoValidacionDispositivo(SolicitarCodigoValidacionDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var d = Dispositivo(r.DispositivoId);
+        d.EstadoDispositivo = "PorValidar";
+        return new SolicitarCodigoValidacionDispositivoResponse
+        {
+            DispositivoId = d.Id, EstadoDispositivo = d.EstadoDispositivo, CodigoPorValidar = Random.Shared.Next(100000, 1000000).ToString()
+        };
+    });
+
+    public override Task<ValidarDispositivoResponse> ValidarDispositivo(ValidarDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var d = Dispositivo(r.DispositivoId);
+        if (d.ComercioId != r.ComercioId) throw NoEncontrado("Dispositivo", r.DispositivoId);
+        d.EstadoDispositivo = "Activo";
+        return new ValidarDispositivoResponse { DispositivoId = d.Id };
+    });
+
+    public override Task<ValidarDispositivoPuedeRecaudarResponse> ValidarDispositivoPuedeRecaudar(ValidarDispositivoPuedeRecaudarRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var d = Dispositivo(r.DispositivoId);
+        var e = Empleado(r.EmpleadoId, d.ComercioId);
+        if (d.EstadoDispositivo != "Activo" || e.Estado != "Activo" || Rol(e.Datos.Rol)?.Caja != true)
+            throw new RpcException(new Status(StatusCode.FailedPrecondition, "El dispositivo o el empleado no puede recaudar"));
+        var comercio = Comercio(d.ComercioId).Comercio;
+        return new ValidarDispositivoPuedeRecaudarResponse
+        {
+            EmpleadoId = e.Id, EmpleadoNombre = $"{e.Datos.Nombres} {e.Datos.Apellidos}", EmpleadoNumeroCelular = e.Datos.NumeroCelular,
+            VendedorIdExterno = e.Datos.IdExterno, ComercioId = comercio.ComercioId, ComercioNombre = comercio.NombreComercial ?? "",
+            ComercioIdentificacion = comercio.Identificacion, ComercioTipoIdentificacion = comercio.TipoIdentificacion,
+            DispositivoId = d.Id, DispositivoNombre = d.Nombre, SucursalId = d.SucursalId, SucursalNombre = d.SucursalNombre,
+            SucursalIdExterno = SucursalPorId(d.SucursalId).Datos.SucursalIdExterno
+        };
+    });
+
+    // Empleados: Activo al crearse; Suspendido, Desvinculado o de nuevo Activo según la llamada.
+    public override Task<CrearNuevoEmpleadoResponse> CrearNuevoEmpleado(CrearNuevoEmpleadoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        Comercio(r.ComercioId);
+        var e = new Empleado(NuevoId(), r.Clone());
+        a.Empleados[e.Id] = e;
+        return new CrearNuevoEmpleadoResponse { Resultado = true };
+    });
+
+    public override Task<ActualizarRolEmpleadoResponse> ActualizarRolEmpleado(ActualizarRolEmpleadoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        if (Rol(r.NombreRol) == null) throw NoEncontrado("Rol", r.NombreRol);
+        Empleado(r.EmpleadoId, r.ComercioId).Datos.Rol = r.NombreRol;
+        return new ActualizarRolEmpleadoResponse { Resultado = true };
+    });
+
+    public override Task<SuspenderEmpleadoResponse> SuspenderEmpleado(SuspenderEmpleadoRequest r, ServerCallContext c) =>
+        a.Responder(() => new SuspenderEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Suspendido") != "" });
+
+    public override Task<ReactivarEmpleadoResponse> ReactivarEmpleado(ReactivarEmpleadoRequest r, ServerCallContext c) =>
+        a.Responder(() => new ReactivarEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Activo") != "" });
+
+    public override Task<DesvincularEmpleadoResponse> DesvincularEmpleado(DesvincularEmpleadoRequest r, ServerCallContext c) =>
+        a.Responder(() => new DesvincularEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Desvinculado") != "" });
+
+    private ObtenerEmpleadosResponse Empleados(string comercioId, int offset, int limit)
+    {
+        Comercio(comercioId);
+        var lista = a.Empleados.Values.Where(e => e.Datos.ComercioId == comercioId).ToList();
+        return new ObtenerEmpleadosResponse
+        {
+            Total = lista.Count,
+            Empleados =
+            {
+                Paginar(lista, offset, limit).Select(e => new EmpleadosResponse
+                {
+                    Id = e.Id, EstadoProductoEmpleado = e.Estado, Nombre = $"{e.Datos.Nombres} {e.Datos.Apellidos}", Rol = e.Datos.Rol,
+                    Celular = e.Datos.NumeroCelular, Correo = e.Datos.CorreoElectronico, IdExterno = e.Datos.IdExterno
+                })
+            }
+        };
+    }
+
+    public override Task<ObtenerEmpleadosResponse> ObtenerEmpleados(ObtenerEmpleadosRequest r, ServerCallContext c) =>
+        a.Responder(() => Empleados(r.ComercioId, r.Offset, r.Limit));
+
+    public override Task<ObtenerEmpleadosResponse> ObtenerEmpleadosComercio(ObtenerEmpleadosComercioRequest r, ServerCallContext c) =>
+        a.Responder(() => Empleados(r.ComercioId, r.Offset, r.Limit));
+
+    public override Task<BuscarEmpleadosResponse> BuscarEmpleados(BuscarEmpleadosRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var lista = a.Empleados.Values.Where(e => e.Datos.ComercioId == r.ComercioId && CumpleFiltros(e.Datos, r.Filtros));
+        return new BuscarEmpleadosResponse
+        {
+            Empleados =
+            {
+                Paginar(Ordenar(lista, e => e.Datos, r.SortBy, r.SortOrder), r.Offset, r.Limit).Select(e => new EmpleadoResponse
+                {
+                    Id = e.Id, EstadoEmpleado = e.Estado, Nombres = e.Datos.Nombres, NombreRol = e.Datos.Rol,
+                    NumeroCelular = e.Datos.NumeroCelular, CorreoElectronico = e.Datos.CorreoElectronico, IdExterno = e.Datos.IdExterno
+                })
+            }
+        };
+    });
+
+    public override Task<ObtenerPermisosEmpleadoResponse> ObtenerPermisosEmpleado(ObtenerPermisosEmpleadoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var e = Empleado(r.EmpleadoId, r.ComercioId);
+        var rol = Rol(e.Datos.Rol) ?? new DetalleRolResponse();
+        return new ObtenerPermisosEmpleadoResponse
+        {
+            EmpleadoId = e.Id, NombreRol = e.Datos.Rol, Estado = e.Estado, NombreCompleto = $"{e.Datos.Nombres} {e.Datos.Apellidos}",
+            NumeroCelular = e.Datos.NumeroCelular, PermiteCobros = rol.Caja, PermiteCreditos = rol.Caja, PermiteRecaudos = rol.Caja,
+            PermiteRecaudosTarjeta = rol.Caja, AdministradorGeneral = rol.Administrador, AdministradorSucursal = rol.Administrador,
+            PermiteInformacionFinanciera = rol.Finanzas, PermiteCrearClientes = rol.Invitar
+        };
+    });
+
+    public override Task<ObtenerRolesDeEmpleadoResponse> ObtenerRolesDeEmpleado(Empty r, ServerCallContext c) =>
+        a.Responder(() => new ObtenerRolesDeEmpleadoResponse { Roles = { a.Semilla.Roles } });
+
+    public override Task<ObtenerEmpleadoValidoParaCrearReferidoResponse> ObtenerEmpleadoValidoParaCrearReferido(ObtenerEmpleadoValidoParaCrearReferidoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var e = Empleado(r.EmpleadoId, r.ComercioId);
+        var valido = e.Estado == "Activo" && Rol(e.Datos.Rol)?.Invitar == true;
+        return new ObtenerEmpleadoValidoParaCrearReferidoResponse { Resultado = valido ? "Valido" : "NoValido" };
+    });
+
+    public override Task<ObtenerEmpleadoParaRecaudoResponse> ObtenerEmpleadoParaRecaudo(ObtenerEmpleadoParaRecaudoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var e = a.Empleados.Values.FirstOrDefault(x => x.Datos.ComercioId == r.ComercioId && x.Estado == "Activo" && Rol(x.Datos.Rol)?.Caja == true)
+            ?? throw NoEncontrado("Empleado para recaudo del comercio", r.ComercioId);
+        return new ObtenerEmpleadoParaRecaudoResponse { EmpleadoId = e.Id, NombreCompleto = $"{e.Datos.Nombres} {e.Datos.Apellidos}", NumeroCelular = e.Datos.NumeroCelular };
+    });
+
+    // Datos del comercio que vienen de la semilla.
+    public override Task<BuscarComerciosResponse> BuscarComercios(BuscarComerciosRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var lista = a.Comercios.Values.Select(x => x.Comercio).Where(x => CumpleFiltros(x, r.Filtros));
+        return new BuscarComerciosResponse
+        {
+            Comercios =
+            {
+                Paginar(Ordenar(lista, x => x, r.SortBy, r.SortOrder), r.Offset, r.Limit).Select(x => new BuscarComercioResponse
+                {
+                    ComercioId = x.ComercioId, NombreComercial = x.NombreComercial, LogoUrl = x.LogoUrl, Ruc = x.Identificacion, RazonSocial = x.RazonSocial
+                })
+            }
+        };
+    });
+
+    public override Task<ObtenerParametrosRiesgosResponse> ObtenerParametrosRiesgos(ObtenerParametrosRiesgosRequest r, ServerCallContext c) =>
+        a.Responder(() => Comercio(r.ComercioId).ParametrosRiesgos.Clone());
+
+    public override Task<ActualizarParametrosRiesgosResponse> ActualizarParametrosRiesgos(ActualizarParametrosRiesgosRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var p = Comercio(r.ComercioId).ParametrosRiesgos;
+        p.MaximoPeriodosMoraRecuperacionRecaudos = r.MaximoPeriodosMoraRecuperacionRecaudos;
+        p.MaximoPorcentajeIcv90 = r.MaximoPorcentajeIcv90;
+        p.MaximoPorcentajeFraudes = r.MaximoPorcentajeFraudes;
+        p.MaximoMora = r.MaximoMora;
+        p.MaximoColocado = r.MaximoColocado;
+        p.VentaMaxima = r.VentaMaxima;
+        return new ActualizarParametrosRiesgosResponse { Resultado = true };
+    });
+
+    public override Task<ObtenerRepresentanteResponse> ObtenerRepresentanteLegal(ObtenerRepresentanteRequest r, ServerCallContext c) =>
+        a.Responder(() => Comercio(r.ComercioId).RepresentanteLegal.Clone());
+
+    public override Task<ObtenerRepresentanteResponse> ObtenerRepresentanteComercio(ObtenerRepresentanteRequest r, ServerCallContext c) =>
+        a.Responder(() => Comercio(r.ComercioId).RepresentanteComercio.Clone());
+
+    public override Task<ObtenerComercioConfiguracionDefectoResponse> ObtenerComercioConfiguracionDefecto(Empty r, ServerCallContext c) =>
+        a.Responder(() => new ObtenerComercioConfiguracionDefectoResponse { TipoCredito = a.Semilla.ConfiguracionDefecto.Clone() });
+
+    public override Task<ObtenerTiposCreditoResponse> ObtenerTiposCredito(ObtenerTiposCreditoRequest r, ServerCallContext c) =>
+        a.Responder(() => new ObtenerTiposCreditoResponse { TiposCredito = { Comercio(r.ComercioId).TiposCredito.Select(t => t.Clone()) } });
+
+    public override Task<ActualizarTipoCreditoResponse> ActualizarTipoCredito(ActualizarTipoCreditoRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var t = Comercio(r.ComercioId).TiposCredito.FirstOrDefault(x => x.Id == r.TipoCreditoId) ?? throw NoEncontrado("Tipo de crédito", r.TipoCreditoId);
+        t.ValorMinimo = r.ValorMinimo;
+        t.ValorMaximo = r.ValorMaximo;
+        t.Tasa = r.Tasa;
+        t.Comision = r.Comision;
+        t.FrecuenciaDias = r.FrecuenciaDias;
+        t.PlazoMinimo = r.PlazoMinimo;
+        t.PlazoMaximo = r.PlazoMaximo;
+        t.TipoTasa = r.TipoTasa;
+        return new ActualizarTipoCreditoResponse { Resultado = true };
+    });
+
+    public override Task<ObtenerTipoConsignacionResponse> ObtenerTipoConsignacion(ObtenerTipoConsignacionRequest r, ServerCallContext c) =>
+        a.Responder(() => Comercio(r.ComercioId).TipoConsignacion.Clone());
+
+    public override Task<ActualizarTipoConsignacionResponse> ActualizarTipoConsignacion(ActualizarTipoConsignacionRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var t = Comercio(r.ComercioId).TipoConsignacion;
+        t.TipoConsignacion = r.TipoConsignacion;
+        t.FrecuenciaConsignacion = r.FrecuenciaConsignacion;
+        return new ActualizarTipoConsignacionResponse { Resultado = true };
+    });
+
+    // Directorio
+    public override Task<ObtenerComerciosDirectorioResponse> ObtenerComerciosDirectorio(ObtenerComerciosDirectorioRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var lista = a.Semilla.Directorio.Select(d => d.Comercio)
+            .Where(x => x.Nombre.Contains(r.FiltroNombre, StringComparison.OrdinalIgnoreCase))
+            .Where(x => r.CategoriasIds.Count == 0 || x.Categorias.Any(cat => r.CategoriasIds.Contains(cat.Id)))
+            .Where(x => !r.SoloConPromocion || x.TienePromocionActiva).ToList();
+        var respuesta = new ObtenerComerciosDirectorioResponse { Comercios = { Paginar(lista, r.Offset, r.Limit).Select(x => x.Clone()) } };
+        if (r.DetallePaginacion)
+        {
+            respuesta.CantidadTotal = lista.Count;
+            respuesta.Offset = r.Offset;
+            respuesta.Limit = r.Limit;
+        }
+        return respuesta;
+    });
+
+    public override Task<ObtenerComercioDirectorioDetalleResponse> ObtenerComercioDirectorioDetalle(ObtenerComercioDirectorioDetalleRequest r, ServerCallContext c) =>
+        a.Responder(() => (a.Semilla.Directorio.FirstOrDefault(d => d.Comercio.Id == r.Id) ?? throw NoEncontrado("Comercio del directorio", r.Id.ToString())).Clone());
+}
