@@ -16,6 +16,7 @@ public class Almacen
     public Dictionary<string, ObtenerDispositivoResponse> Dispositivos { get; } = new();
     public Dictionary<string, Empleado> Empleados { get; } = new();
     public Dictionary<string, ByteString> Logos { get; } = new();
+    public Dictionary<string, Prospecto> Prospectos { get; } = new();
 
     public static Almacen Cargar(string ruta)
     {
@@ -108,4 +109,32 @@ public class Empleado(string id, CrearNuevoEmpleadoRequest datos)
     public string Id { get; } = id;
     public CrearNuevoEmpleadoRequest Datos { get; } = datos;
     public string Estado { get; set; } = "Activo";
+}
+
+public class Prospecto(ProspectoResponse datos, NuevoProspectoRequest persona)
+{
+    /// <summary>
+    /// Lo que ObtenerProspecto devuelve, salvo los documentos, que se arman al leer.
+    /// </summary>
+    public ProspectoResponse Datos { get; } = datos;
+    public NuevoProspectoRequest Persona { get; } = persona;
+    public AgregarRepresentanteLegalRequest? RepresentanteLegal { get; set; }
+    public Dictionary<string, ObtenerProspectoParaRevisarDocumentosResponse> Documentos { get; } = new();
+    public Dictionary<string, ByteString> Archivos { get; } = new();
+    public Dictionary<string, RevisarDocumentosProspectoRequest> RevisionesDocumentos { get; } = new();
+    public List<ObtenerProspectoParaRevisarObservacionesResponse> Observaciones { get; } = new();
+    public List<ValidacionInformacionResponse> Validaciones { get; } = new();
+    public string UsuarioValvidor { get; set; } = "";
+    public string FechaCreacion { get; } = DateTimeOffset.Now.ToString("o");
+    public string FechaActualizacion { get; private set; } = DateTimeOffset.Now.ToString("o");
+
+    public string Estado
+    {
+        get => Datos.EstadoProspecto;
+        set
+        {
+            Datos.EstadoProspecto = value;
+            FechaActualizacion = DateTimeOffset.Now.ToString("o");
+        }
+    }
 }

@@ -13,4 +13,5 @@ builder.Services.AddSingleton(Almacen.Cargar(Path.Combine(AppContext.BaseDirecto
 
 var app = builder.Build();
 app.MapGrpcService<AdministracionServicio>();
+app.MapGrpcService<EnrolamientoServicio>();
 app.Run();

@@ -83,6 +83,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 SortOrder = command.SortOrder,
                 Limit = command.Limit,
                 Offset = command.Offset,
+                IncluirArchivados = command.IncluirArchivados,
             };
 
             return request;

@@ -148,7 +148,7 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
     }
 
     /// <summary>
-    /// Only the id, identification and email are placed in the request.
+    /// The id, identification, email and user are placed in the request.
     /// </summary>
     public async Task<ConsultarEstadoFirmaContratoResponse> ConsultarEstadoFirmaContrato(Guid ProspectoComercioId, string Identificacion, string CorreoElectronico, string UsuarioValvidor)
     {
@@ -157,7 +157,8 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
             {
                 ProspectoComercioId = ProspectoComercioId.ToString(),
                 Identificacion = Identificacion,
-                CorreoElectronico = CorreoElectronico
+                CorreoElectronico = CorreoElectronico,
+                UsuarioValvidor = UsuarioValvidor
         });
 
         return response;
