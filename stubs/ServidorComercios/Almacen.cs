@@ -17,6 +17,7 @@ public class Almacen
     public Dictionary<string, Empleado> Empleados { get; } = new();
     public Dictionary<string, ByteString> Logos { get; } = new();
     public Dictionary<string, Prospecto> Prospectos { get; } = new();
+    public Dictionary<string, Qr> Qrs { get; } = new();
 
     public static Almacen Cargar(string ruta)
     {
@@ -33,6 +34,24 @@ public class Almacen
     {
         lock (this)
             return Task.FromResult(respuesta());
+    }
+
+    public DetalleRolResponse? Rol(string nombre) => Semilla.Roles.FirstOrDefault(r => r.Nombre == nombre);
+
+    /// <summary>
+    /// Los permisos de un empleado salen de su rol: caja cobra, vende y recauda; administrador
+    /// administra; finanzas ve la información financiera; invitar crea clientes.
+    /// </summary>
+    public ObtenerPermisosEmpleadoResponse Permisos(Empleado e)
+    {
+        var rol = Rol(e.Datos.Rol) ?? new DetalleRolResponse();
+        return new ObtenerPermisosEmpleadoResponse
+        {
+            EmpleadoId = e.Id, NombreRol = e.Datos.Rol, Estado = e.Estado, NombreCompleto = $"{e.Datos.Nombres} {e.Datos.Apellidos}",
+            NumeroCelular = e.Datos.NumeroCelular, PermiteCobros = rol.Caja, PermiteCreditos = rol.Caja, PermiteRecaudos = rol.Caja,
+            PermiteRecaudosTarjeta = rol.Caja, AdministradorGeneral = rol.Administrador, AdministradorSucursal = rol.Administrador,
+            PermiteInformacionFinanciera = rol.Finanzas, PermiteCrearClientes = rol.Invitar
+        };
     }
 
     public static T Buscar<T>(IDictionary<string, T> tabla, string id, string que) =>
@@ -103,6 +122,8 @@ public class Almacen
 public record CuentaBancaria(string ComercioId, ObtenerCuentaBancariaResponse Datos);
 
 public record Sucursal(string ComercioId, SucursalResponse Datos);
+
+public record Qr(ObtenerInformacionVentaQrResponse Datos, string VendedorIdExterno);
 
 public class Empleado(string id, CrearNuevoEmpleadoRequest datos)
 {

@@ -14,4 +14,5 @@ builder.Services.AddSingleton(Almacen.Cargar(Path.Combine(AppContext.BaseDirecto
 var app = builder.Build();
 app.MapGrpcService<AdministracionServicio>();
 app.MapGrpcService<EnrolamientoServicio>();
+app.MapGrpcService<TransaccionesServicio>();
 app.Run();

@@ -16,6 +16,9 @@ public sealed class ServidorFixture : IDisposable
     public static readonly Guid Espiga = Guid.Parse("6a1f0c52-8d3e-4b7a-9f21-3c5d7e9a1b01");
     public static readonly Guid Clavo = Guid.Parse("6a1f0c52-8d3e-4b7a-9f21-3c5d7e9a1b02");
     public static readonly Guid BancoNacional = Guid.Parse("b1000000-0000-4000-8000-000000000001");
+    public static readonly Guid EstadoDeCuentaEspiga = Guid.Parse("e1000000-0000-4000-8000-000000000001");
+    public static readonly Guid ConsignacionEspiga = Guid.Parse("f1000000-0000-4000-8000-000000000001");
+    public static readonly Guid VendedorLuis = Guid.Parse("3b5d7f91-1a2c-4e6b-8d0f-4a6c8e0b2d41");
 
     private readonly Process _servidor;
     private readonly ServiceProvider _proveedor;

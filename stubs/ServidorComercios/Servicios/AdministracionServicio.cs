@@ -21,8 +21,6 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     private Empleado Empleado(string id, string comercioId) =>
         a.Empleados.TryGetValue(id, out var e) && e.Datos.ComercioId == comercioId ? e : throw NoEncontrado("Empleado", id);
 
-    private DetalleRolResponse? Rol(string nombre) => a.Semilla.Roles.FirstOrDefault(r => r.Nombre == nombre);
-
     public override Task<ObtenerEntidadesRecaudadorasResponse> ObtenerEntidadesRecaudadoras(Empty r, ServerCallContext c) =>
         a.Responder(() => new ObtenerEntidadesRecaudadorasResponse { Entidades = { a.Semilla.EntidadesRecaudadoras } });
 
@@ -287,7 +285,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     {
         var d = Dispositivo(r.DispositivoId);
         var e = Empleado(r.EmpleadoId, d.ComercioId);
-        if (d.EstadoDispositivo != "Activo" || e.Estado != "Activo" || Rol(e.Datos.Rol)?.Caja != true)
+        if (d.EstadoDispositivo != "Activo" || e.Estado != "Activo" || a.Rol(e.Datos.Rol)?.Caja != true)
             throw new RpcException(new Status(StatusCode.FailedPrecondition, "El dispositivo o el empleado no puede recaudar"));
         var comercio = Comercio(d.ComercioId).Comercio;
         return new ValidarDispositivoPuedeRecaudarResponse
@@ -311,7 +309,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     public override Task<ActualizarRolEmpleadoResponse> ActualizarRolEmpleado(ActualizarRolEmpleadoRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        if (Rol(r.NombreRol) == null) throw NoEncontrado("Rol", r.NombreRol);
+        if (a.Rol(r.NombreRol) == null) throw NoEncontrado("Rol", r.NombreRol);
         Empleado(r.EmpleadoId, r.ComercioId).Datos.Rol = r.NombreRol;
         return new ActualizarRolEmpleadoResponse { Resultado = true };
     });
@@ -365,18 +363,8 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         };
     });
 
-    public override Task<ObtenerPermisosEmpleadoResponse> ObtenerPermisosEmpleado(ObtenerPermisosEmpleadoRequest r, ServerCallContext c) => a.Responder(() =>
-    {
-        var e = Empleado(r.EmpleadoId, r.ComercioId);
-        var rol = Rol(e.Datos.Rol) ?? new DetalleRolResponse();
-        return new ObtenerPermisosEmpleadoResponse
-        {
-            EmpleadoId = e.Id, NombreRol = e.Datos.Rol, Estado = e.Estado, NombreCompleto = $"{e.Datos.Nombres} {e.Datos.Apellidos}",
-            NumeroCelular = e.Datos.NumeroCelular, PermiteCobros = rol.Caja, PermiteCreditos = rol.Caja, PermiteRecaudos = rol.Caja,
-            PermiteRecaudosTarjeta = rol.Caja, AdministradorGeneral = rol.Administrador, AdministradorSucursal = rol.Administrador,
-            PermiteInformacionFinanciera = rol.Finanzas, PermiteCrearClientes = rol.Invitar
-        };
-    });
+    public override Task<ObtenerPermisosEmpleadoResponse> ObtenerPermisosEmpleado(ObtenerPermisosEmpleadoRequest r, ServerCallContext c) =>
+        a.Responder(() => a.Permisos(Empleado(r.EmpleadoId, r.ComercioId)));
 
     public override Task<ObtenerRolesDeEmpleadoResponse> ObtenerRolesDeEmpleado(Empty r, ServerCallContext c) =>
         a.Responder(() => new ObtenerRolesDeEmpleadoResponse { Roles = { a.Semilla.Roles } });
@@ -384,13 +372,13 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     public override Task<ObtenerEmpleadoValidoParaCrearReferidoResponse> ObtenerEmpleadoValidoParaCrearReferido(ObtenerEmpleadoValidoParaCrearReferidoRequest r, ServerCallContext c) => a.Responder(() =>
     {
         var e = Empleado(r.EmpleadoId, r.ComercioId);
-        var valido = e.Estado == "Activo" && Rol(e.Datos.Rol)?.Invitar == true;
+        var valido = e.Estado == "Activo" && a.Rol(e.Datos.Rol)?.Invitar == true;
         return new ObtenerEmpleadoValidoParaCrearReferidoResponse { Resultado = valido ? "Valido" : "NoValido" };
     });
 
     public override Task<ObtenerEmpleadoParaRecaudoResponse> ObtenerEmpleadoParaRecaudo(ObtenerEmpleadoParaRecaudoRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var e = a.Empleados.Values.FirstOrDefault(x => x.Datos.ComercioId == r.ComercioId && x.Estado == "Activo" && Rol(x.Datos.Rol)?.Caja == true)
+        var e = a.Empleados.Values.FirstOrDefault(x => x.Datos.ComercioId == r.ComercioId && x.Estado == "Activo" && a.Rol(x.Datos.Rol)?.Caja == true)
             ?? throw NoEncontrado("Empleado para recaudo del comercio", r.ComercioId);
         return new ObtenerEmpleadoParaRecaudoResponse { EmpleadoId = e.Id, NombreCompleto = $"{e.Datos.Nombres} {e.Datos.Apellidos}", NumeroCelular = e.Datos.NumeroCelular };
     });
