@@ -14,5 +14,6 @@ builder.Services.AddSingleton(Almacen.Cargar(Path.Combine(AppContext.BaseDirecto
 var app = builder.Build();
 app.MapGrpcService<AdministracionServicio>();
 app.MapGrpcService<EnrolamientoServicio>();
+app.MapGrpcService<EstadoDeCuentaServicio>();
 app.MapGrpcService<TransaccionesServicio>();
 app.Run();
