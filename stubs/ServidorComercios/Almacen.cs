@@ -18,6 +18,9 @@ public class Almacen
     public Dictionary<string, ByteString> Logos { get; } = new();
     public Dictionary<string, Prospecto> Prospectos { get; } = new();
     public Dictionary<string, Qr> Qrs { get; } = new();
+    public Dictionary<string, CrearCookieResponse> Cookies { get; } = new();
+    public Dictionary<string, SesionResponse> Sesiones { get; } = new();
+    public Dictionary<string, string> Expiraciones { get; } = new();
 
     public static Almacen Cargar(string ruta)
     {

@@ -16,4 +16,8 @@ app.MapGrpcService<AdministracionServicio>();
 app.MapGrpcService<EnrolamientoServicio>();
 app.MapGrpcService<EstadoDeCuentaServicio>();
 app.MapGrpcService<TransaccionesServicio>();
+app.MapGrpcService<SesionServicio>();
+app.MapGrpcService<BilleteraServicio>();
+app.MapGrpcService<FinancieroServicio>();
+app.MapGrpcService<FacturacionServicio>();
 app.Run();

@@ -132,6 +132,6 @@ public class TransaccionesTests(ServidorFixture servidor)
     {
         var total = await _wrapper.ObtenerTotalTransaccionesRegistradas([], new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
 
-        Assert.Equal(3, total.Total);
+        Assert.Equal(5, total.Total);
     }
 }

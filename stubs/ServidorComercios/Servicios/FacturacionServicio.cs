@@ -1,0 +1,40 @@
+// Stand-in del back-end de comercios: ServicioFacturacion sobre las comisiones del almacén. Las
+// comisiones se facturan y las reversiones de comisión se acreditan. No es el back-end real.
+using Grpc.Core;
+using Valvidor.Comercios.ClienteGrpc.Protos;
+using static ServidorComercios.Almacen;
+
+namespace ServidorComercios.Servicios;
+
+public class FacturacionServicio(Almacen a) : ServicioFacturacion.ServicioFacturacionBase
+{
+    private static readonly string[] Comisiones = ["Comision", "ReversionComision"];
+
+    public override Task<ResultadoFacturacionResponse> MarcarComisionesParaFacturar(MarcarComisionesParaFacturarRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var hasta = DateTimeOffset.Parse(r.FechaUtc);
+        var marcadas = a.Comercios.Values.SelectMany(x => x.Transacciones)
+            .Where(t => Comisiones.Contains(t.Tipo) && t.Facturacion == "" && DateTimeOffset.Parse(t.Fecha) <= hasta).ToList();
+        foreach (var t in marcadas) t.Facturacion = "PorFacturar";
+        return new ResultadoFacturacionResponse { Resultado = marcadas.Count > 0 };
+    });
+
+    public override Task<ObtenerComercioIdsEnProcesoFacturaComisionResponse> ObtenerComercioIdsEnProcesoFacturaComision(ObtenerComercioIdsEnProcesoFacturaComisionRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var ids = a.Comercios.Values.Where(x => x.Transacciones.Any(t => t.Facturacion == "PorFacturar")).Select(x => x.Comercio.ComercioId).ToList();
+        return new ObtenerComercioIdsEnProcesoFacturaComisionResponse { Total = ids.Count, Lista = { Paginar(ids, r.Offset, r.Limit) } };
+    });
+
+    private ResultadoFacturacionResponse Cerrar(string comercioId, string tipo, string estado)
+    {
+        var cerradas = Buscar(a.Comercios, comercioId, "Comercio").Transacciones.Where(t => t.Tipo == tipo && t.Facturacion == "PorFacturar").ToList();
+        foreach (var t in cerradas) t.Facturacion = estado;
+        return new ResultadoFacturacionResponse { Resultado = cerradas.Count > 0 };
+    }
+
+    public override Task<ResultadoFacturacionResponse> CrearFacturaComisionPorId(CrearFacturaComisionPorIdRequest r, ServerCallContext c) =>
+        a.Responder(() => Cerrar(r.ComercioId, "Comision", "Facturada"));
+
+    public override Task<ResultadoFacturacionResponse> CrearNotaCreditoComisionPorId(CrearNotaCreditoComisionPorIdRequest r, ServerCallContext c) =>
+        a.Responder(() => Cerrar(r.ComercioId, "ReversionComision", "Acreditada"));
+}

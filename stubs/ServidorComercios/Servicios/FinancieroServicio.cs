@@ -1,0 +1,15 @@
+// Stand-in del back-end de comercios: ServicioFinanciero con las entidades bancarias de semilla.json. No es el back-end real.
+using Grpc.Core;
+using Valvidor.Comercios.ClienteGrpc.Protos;
+using static ServidorComercios.Almacen;
+
+namespace ServidorComercios.Servicios;
+
+public class FinancieroServicio(Almacen a) : ServicioFinanciero.ServicioFinancieroBase
+{
+    public override Task<ObtenerEntidadesBancariasResponse> ObtenerEntidadesBancarias(ObtenerEntidadesBancariasRequest r, ServerCallContext c) => a.Responder(() =>
+    {
+        var lista = a.Semilla.EntidadesBancarias.Where(e => e.Nombre.Contains(r.Query, StringComparison.OrdinalIgnoreCase)).ToList();
+        return new ObtenerEntidadesBancariasResponse { Total = lista.Count, Entidades = { Paginar(lista, r.Offset, r.Limit) } };
+    });
+}
