@@ -1,5 +1,6 @@
 // Stand-in del back-end de comercios: almacén en memoria. Lo que crean, cambian o borran las llamadas
 // queda aquí; lo que ninguna llamada crea viene de semilla.json. No es el back-end real.
+using System.Globalization;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Grpc.Core;
@@ -38,6 +39,10 @@ public class Almacen
         lock (this)
             return Task.FromResult(respuesta());
     }
+
+    public ComercioSemilla Comercio(string id) => Buscar(Comercios, id, "Comercio");
+
+    public static DateTimeOffset Fecha(string texto) => DateTimeOffset.Parse(texto, CultureInfo.CurrentCulture);
 
     public DetalleRolResponse? Rol(string nombre) => Semilla.Roles.FirstOrDefault(r => r.Nombre == nombre);
 

@@ -9,8 +9,6 @@ namespace ServidorComercios.Servicios;
 
 public class AdministracionServicio(Almacen a) : ServicioAdministracion.ServicioAdministracionBase
 {
-    private ComercioSemilla Comercio(string id) => Buscar(a.Comercios, id, "Comercio");
-
     private CuentaBancaria Cuenta(string id, string comercioId) =>
         a.Cuentas.TryGetValue(id, out var c) && c.ComercioId == comercioId ? c : throw NoEncontrado("Cuenta bancaria", id);
 
@@ -26,7 +24,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     public override Task<ActualizarComercioResponse> ActualizarComercio(ActualizarComercioRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var comercio = Comercio(r.ComercioId).Comercio;
+        var comercio = a.Comercio(r.ComercioId).Comercio;
         if (r.HasLogoFile)
         {
             a.Logos[r.ComercioId] = r.LogoFile;
@@ -38,7 +36,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerComercioResponse> ObtenerComercio(ObtenerComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => Comercio(r.ComercioId).Comercio.Clone());
+        a.Responder(() => a.Comercio(r.ComercioId).Comercio.Clone());
 
     // Cuentas bancarias: la primera cuenta de un comercio es la principal, y solo una lo es.
     private void MarcarPrincipal(CuentaBancaria cuenta)
@@ -49,7 +47,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     public override Task<CrearCuentaBancariaResponse> CrearCuentaBancaria(CrearCuentaBancariaRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        Comercio(r.ComercioId);
+        a.Comercio(r.ComercioId);
         var entidad = a.Semilla.EntidadesBancarias.FirstOrDefault(e => e.Id == r.EntidadBancariaId)
             ?? throw NoEncontrado("Entidad bancaria", r.EntidadBancariaId);
         var cuenta = new CuentaBancaria(r.ComercioId, new ObtenerCuentaBancariaResponse
@@ -114,7 +112,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     public override Task<CrearSucursalResponse> CrearSucursal(CrearSucursalRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        Comercio(r.ComercioId);
+        a.Comercio(r.ComercioId);
         var sucursal = new Sucursal(r.ComercioId, new SucursalResponse { Id = NuevoId(), Estado = "Activa" });
         LlenarSucursal(sucursal.Datos, r.ComercioId, new ActualizarSucursalRequest
         {
@@ -147,7 +145,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     private ObtenerSucursalesResponse Sucursales(string comercioId, int offset, int limit)
     {
-        Comercio(comercioId);
+        a.Comercio(comercioId);
         var lista = a.Sucursales.Values.Where(s => s.ComercioId == comercioId).Select(s => s.Datos).ToList();
         return new ObtenerSucursalesResponse { TotalSucursales = lista.Count, Resultado = { Paginar(lista, offset, limit).Select(s => s.Clone()) } };
     }
@@ -165,7 +163,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         var dispositivo = new ObtenerDispositivoResponse
         {
             Id = NuevoId(), Nombre = nombre, EstadoDispositivo = estado, SucursalId = sucursalId, SucursalNombre = sucursal.Datos.Nombre,
-            ComercioId = sucursal.ComercioId, NombreComercio = Comercio(sucursal.ComercioId).Comercio.NombreComercial ?? ""
+            ComercioId = sucursal.ComercioId, NombreComercio = a.Comercio(sucursal.ComercioId).Comercio.NombreComercial ?? ""
         };
         a.Dispositivos[dispositivo.Id] = dispositivo;
         return dispositivo;
@@ -234,7 +232,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     private ObtenerDispositivosResponse Dispositivos(string comercioId, string? sucursalId, int offset, int limit)
     {
-        Comercio(comercioId);
+        a.Comercio(comercioId);
         var lista = a.Dispositivos.Values.Where(d => d.ComercioId == comercioId && (sucursalId == null || d.SucursalId == sucursalId)).ToList();
         return new ObtenerDispositivosResponse
         {
@@ -287,7 +285,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         var e = Empleado(r.EmpleadoId, d.ComercioId);
         if (d.EstadoDispositivo != "Activo" || e.Estado != "Activo" || a.Rol(e.Datos.Rol)?.Caja != true)
             throw new RpcException(new Status(StatusCode.FailedPrecondition, "El dispositivo o el empleado no puede recaudar"));
-        var comercio = Comercio(d.ComercioId).Comercio;
+        var comercio = a.Comercio(d.ComercioId).Comercio;
         return new ValidarDispositivoPuedeRecaudarResponse
         {
             EmpleadoId = e.Id, EmpleadoNombre = $"{e.Datos.Nombres} {e.Datos.Apellidos}", EmpleadoNumeroCelular = e.Datos.NumeroCelular,
@@ -301,7 +299,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     // Empleados: Activo al crearse; Suspendido, Desvinculado o de nuevo Activo según la llamada.
     public override Task<CrearNuevoEmpleadoResponse> CrearNuevoEmpleado(CrearNuevoEmpleadoRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        Comercio(r.ComercioId);
+        a.Comercio(r.ComercioId);
         var e = new Empleado(NuevoId(), r.Clone());
         a.Empleados[e.Id] = e;
         return new CrearNuevoEmpleadoResponse { Resultado = true };
@@ -325,7 +323,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     private ObtenerEmpleadosResponse Empleados(string comercioId, int offset, int limit)
     {
-        Comercio(comercioId);
+        a.Comercio(comercioId);
         var lista = a.Empleados.Values.Where(e => e.Datos.ComercioId == comercioId).ToList();
         return new ObtenerEmpleadosResponse
         {
@@ -400,11 +398,11 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerParametrosRiesgosResponse> ObtenerParametrosRiesgos(ObtenerParametrosRiesgosRequest r, ServerCallContext c) =>
-        a.Responder(() => Comercio(r.ComercioId).ParametrosRiesgos.Clone());
+        a.Responder(() => a.Comercio(r.ComercioId).ParametrosRiesgos.Clone());
 
     public override Task<ActualizarParametrosRiesgosResponse> ActualizarParametrosRiesgos(ActualizarParametrosRiesgosRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var p = Comercio(r.ComercioId).ParametrosRiesgos;
+        var p = a.Comercio(r.ComercioId).ParametrosRiesgos;
         p.MaximoPeriodosMoraRecuperacionRecaudos = r.MaximoPeriodosMoraRecuperacionRecaudos;
         p.MaximoPorcentajeIcv90 = r.MaximoPorcentajeIcv90;
         p.MaximoPorcentajeFraudes = r.MaximoPorcentajeFraudes;
@@ -415,20 +413,20 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerRepresentanteResponse> ObtenerRepresentanteLegal(ObtenerRepresentanteRequest r, ServerCallContext c) =>
-        a.Responder(() => Comercio(r.ComercioId).RepresentanteLegal.Clone());
+        a.Responder(() => a.Comercio(r.ComercioId).RepresentanteLegal.Clone());
 
     public override Task<ObtenerRepresentanteResponse> ObtenerRepresentanteComercio(ObtenerRepresentanteRequest r, ServerCallContext c) =>
-        a.Responder(() => Comercio(r.ComercioId).RepresentanteComercio.Clone());
+        a.Responder(() => a.Comercio(r.ComercioId).RepresentanteComercio.Clone());
 
     public override Task<ObtenerComercioConfiguracionDefectoResponse> ObtenerComercioConfiguracionDefecto(Empty r, ServerCallContext c) =>
         a.Responder(() => new ObtenerComercioConfiguracionDefectoResponse { TipoCredito = a.Semilla.ConfiguracionDefecto.Clone() });
 
     public override Task<ObtenerTiposCreditoResponse> ObtenerTiposCredito(ObtenerTiposCreditoRequest r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerTiposCreditoResponse { TiposCredito = { Comercio(r.ComercioId).TiposCredito.Select(t => t.Clone()) } });
+        a.Responder(() => new ObtenerTiposCreditoResponse { TiposCredito = { a.Comercio(r.ComercioId).TiposCredito.Select(t => t.Clone()) } });
 
     public override Task<ActualizarTipoCreditoResponse> ActualizarTipoCredito(ActualizarTipoCreditoRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var t = Comercio(r.ComercioId).TiposCredito.FirstOrDefault(x => x.Id == r.TipoCreditoId) ?? throw NoEncontrado("Tipo de crédito", r.TipoCreditoId);
+        var t = a.Comercio(r.ComercioId).TiposCredito.FirstOrDefault(x => x.Id == r.TipoCreditoId) ?? throw NoEncontrado("Tipo de crédito", r.TipoCreditoId);
         t.ValorMinimo = r.ValorMinimo;
         t.ValorMaximo = r.ValorMaximo;
         t.Tasa = r.Tasa;
@@ -441,11 +439,11 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerTipoConsignacionResponse> ObtenerTipoConsignacion(ObtenerTipoConsignacionRequest r, ServerCallContext c) =>
-        a.Responder(() => Comercio(r.ComercioId).TipoConsignacion.Clone());
+        a.Responder(() => a.Comercio(r.ComercioId).TipoConsignacion.Clone());
 
     public override Task<ActualizarTipoConsignacionResponse> ActualizarTipoConsignacion(ActualizarTipoConsignacionRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var t = Comercio(r.ComercioId).TipoConsignacion;
+        var t = a.Comercio(r.ComercioId).TipoConsignacion;
         t.TipoConsignacion = r.TipoConsignacion;
         t.FrecuenciaConsignacion = r.FrecuenciaConsignacion;
         return new ActualizarTipoConsignacionResponse { Resultado = true };

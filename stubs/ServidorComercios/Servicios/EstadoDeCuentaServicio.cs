@@ -10,10 +10,6 @@ namespace ServidorComercios.Servicios;
 
 public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.ServicioEstadoDeCuentaBase
 {
-    private ComercioSemilla Comercio(string id) => Buscar(a.Comercios, id, "Comercio");
-
-    private static DateTimeOffset Fecha(string texto) => DateTimeOffset.Parse(texto, CultureInfo.CurrentCulture);
-
     /// <summary>
     /// Una fecha límite vacía no limita.
     /// </summary>
@@ -35,7 +31,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     // Vendedores
     public override Task<ObtenerHistorialTransaccionesVendedorResponse> ObtenerHistorialTransaccionesVendedor(ObtenerHistorialTransaccionesVendedorRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var comercio = Comercio(r.ComercioId);
+        var comercio = a.Comercio(r.ComercioId);
         var lista = DelVendedor(comercio, r.VendedorId).OrderByDescending(t => Fecha(t.Fecha)).ToList();
         return new ObtenerHistorialTransaccionesVendedorResponse
         {
@@ -64,11 +60,11 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     }
 
     public override Task<ObtenerTotalTransaccionesDiariasVendedorResponse> ObtenerTotalTransaccionesDiariasVendedor(ObtenerTotalTransaccionesDiariasVendedorRequest r, ServerCallContext c) =>
-        a.Responder(() => TotalesDelDia(DelVendedor(Comercio(r.ComercioId), r.VendedorId)));
+        a.Responder(() => TotalesDelDia(DelVendedor(a.Comercio(r.ComercioId), r.VendedorId)));
 
     public override Task<ObtenerPdfMiJornadaVendedorResponse> ObtenerPdfMiJornadaVendedor(ObtenerPdfMiJornadaVendedorRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var comercio = Comercio(r.ComercioId);
+        var comercio = a.Comercio(r.ComercioId);
         var hoy = DelVendedor(comercio, r.VendedorId).Where(EsDeHoy).ToList();
         var totales = TotalesDelDia(hoy);
         var texto = new StringBuilder($"Mi jornada - {comercio.Comercio.NombreComercial} - vendedor {r.VendedorId} - {DateTimeOffset.Now:yyyy-MM-dd}\n");
@@ -85,7 +81,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     public override Task<ObtenerInformacionComercioPorIdResponse> ObtenerInformacionComercioPorId(ObtenerInformacionComercioPorIdRequest r, ServerCallContext c) => a.Responder(() =>
     {
         var e = Buscar(a.Empleados, r.EmpleadoId, "Empleado");
-        var comercio = Comercio(e.Datos.ComercioId).Comercio;
+        var comercio = a.Comercio(e.Datos.ComercioId).Comercio;
         var permisos = a.Permisos(e);
         return new ObtenerInformacionComercioPorIdResponse
         {
@@ -103,7 +99,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     public override Task<ObtenerInformacionComercioPorNumeroCelularResponse> ObtenerInformacionComercioPorNumeroCelular(ObtenerInformacionComercioPorNumeroCelularRequest r, ServerCallContext c) => a.Responder(() =>
     {
         var e = a.Empleados.Values.FirstOrDefault(x => x.Datos.NumeroCelular == r.NumeroCelular) ?? throw NoEncontrado("Empleado con celular", r.NumeroCelular);
-        var semilla = Comercio(e.Datos.ComercioId);
+        var semilla = a.Comercio(e.Datos.ComercioId);
         var comercio = semilla.Comercio;
         var permisos = a.Permisos(e);
         var dispositivo = a.Dispositivos.Values.FirstOrDefault(d => d.ComercioId == comercio.ComercioId && d.Identificador == e.Id)
@@ -139,7 +135,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     // Estados de cuenta
     private ObtenerEstadosDeCuentaResponse EstadosDeCuenta(string comercioId, int offset, int limit)
     {
-        var lista = Comercio(comercioId).EstadosDeCuenta.OrderByDescending(e => Fecha(e.Detalle.FechaGeneracion)).ToList();
+        var lista = a.Comercio(comercioId).EstadosDeCuenta.OrderByDescending(e => Fecha(e.Detalle.FechaGeneracion)).ToList();
         return new ObtenerEstadosDeCuentaResponse
         {
             TotalRegistros = lista.Count,
@@ -164,7 +160,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     /// </summary>
     private EstadoDeCuenta EstadoDeCuenta(string comercioId, string id)
     {
-        var estados = Comercio(comercioId).EstadosDeCuenta;
+        var estados = a.Comercio(comercioId).EstadosDeCuenta;
         return (id == "" ? estados.MaxBy(e => Fecha(e.Detalle.FechaGeneracion)) : estados.FirstOrDefault(e => e.Id == id))
             ?? throw NoEncontrado("Estado de cuenta", id);
     }
@@ -220,7 +216,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     /// </summary>
     public override Task<CrearEstadoDeCuentaComercioResponse> CrearEstadoDeCuentaComercio(CrearEstadoDeCuentaComercioRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var comercio = Comercio(r.ComercioId);
+        var comercio = a.Comercio(r.ComercioId);
         var transacciones = SinEstadoDeCuenta(comercio, r.FechaLimiteTransaccion).OrderBy(t => Fecha(t.Fecha)).ToList();
         if (transacciones.Count == 0) return new CrearEstadoDeCuentaComercioResponse { Resultado = false };
         var anterior = comercio.EstadosDeCuenta.MaxBy(e => Fecha(e.Detalle.FechaGeneracion))?.Detalle.SaldoActual ?? 0;
@@ -246,7 +242,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     // Consignaciones
     public override Task<ActualizarTransaccionesVendedorPorConsignarResponse> ActualizarTransaccionesVendedorPorConsignar(ActualizarTransaccionesVendedorPorConsignarRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var marcadas = Comercio(r.ComercioId).Transacciones.Where(t => t.ConsignacionId == "" && HastaLimite(t, r.FechaLimiteTransaccion)).ToList();
+        var marcadas = a.Comercio(r.ComercioId).Transacciones.Where(t => t.ConsignacionId == "" && HastaLimite(t, r.FechaLimiteTransaccion)).ToList();
         foreach (var t in marcadas) t.PorConsignar = true;
         return new ActualizarTransaccionesVendedorPorConsignarResponse { Resultado = marcadas.Count > 0 };
     });
@@ -264,7 +260,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
 
     private (ComercioSemilla, Consignacion, List<Transaccion>) Consignacion(string comercioId, string consignacionId, string estadoFinanciero)
     {
-        var comercio = Comercio(comercioId);
+        var comercio = a.Comercio(comercioId);
         var consignacion = comercio.Consignaciones.FirstOrDefault(x => x.Id == consignacionId) ?? throw NoEncontrado("Consignación", consignacionId);
         return (comercio, consignacion, comercio.Transacciones.Where(t => t.ConsignacionId == consignacionId && t.EstadoFinanciero == estadoFinanciero).ToList());
     }

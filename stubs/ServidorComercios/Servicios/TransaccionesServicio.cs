@@ -9,11 +9,7 @@ namespace ServidorComercios.Servicios;
 
 public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTransaccionesBase
 {
-    private ComercioSemilla Comercio(string id) => Buscar(a.Comercios, id, "Comercio");
-
     private Qr Qr(string codigo) => Buscar(a.Qrs, codigo, "Código QR");
-
-    private static DateTimeOffset Fecha(string texto) => DateTimeOffset.Parse(texto, CultureInfo.CurrentCulture);
 
     private Sucursal SucursalExterna(string comercioId, string idExterno) =>
         a.Sucursales.Values.FirstOrDefault(s => s.ComercioId == comercioId && s.Datos.SucursalIdExterno == idExterno)
@@ -34,7 +30,7 @@ public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTr
 
     public override Task<GenerarQrConValorResponse> GenerarQrConValor(GenerarQrConValorRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        Comercio(r.ComercioId);
+        a.Comercio(r.ComercioId);
         return NuevoQr(r.ComercioId, SucursalExterna(r.ComercioId, r.SucursalIdExterno).Datos.Id, r.Valor, r.Descripcion, r.VendedorIdExterno);
     });
 
@@ -55,10 +51,10 @@ public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTr
     };
 
     private TipoCreditoComercioResponse TipoCreditoPorDefecto(string comercioId) =>
-        Comercio(comercioId).TiposCredito.FirstOrDefault(t => t.EsDefecto && t.EsActivo) ?? throw NoEncontrado("Tipo de crédito por defecto del comercio", comercioId);
+        a.Comercio(comercioId).TiposCredito.FirstOrDefault(t => t.EsDefecto && t.EsActivo) ?? throw NoEncontrado("Tipo de crédito por defecto del comercio", comercioId);
 
     public override Task<TransaccionesTipoCreditoResponse> ObtenerTipoCreditoComercio(ObtenerTipoCreditoComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => TipoCredito(Comercio(r.ComercioId).TiposCredito.FirstOrDefault(t => t.Nombre == r.NombreTipoCredito)
+        a.Responder(() => TipoCredito(a.Comercio(r.ComercioId).TiposCredito.FirstOrDefault(t => t.Nombre == r.NombreTipoCredito)
             ?? throw NoEncontrado("Tipo de crédito", r.NombreTipoCredito)));
 
     public override Task<TransaccionesTipoCreditoResponse> ObtenerTipoCreditoComercioParaQr(ObtenerTipoCreditoComercioParaQrRequest r, ServerCallContext c) =>
@@ -75,7 +71,7 @@ public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTr
             Dispositivo = dispositivo, CompradorNombre = comprador, CompradorId = compradorId, EstadoFinanciero = "Pendiente",
             TipoCredito = tipoCredito, CreditoIdExterno = creditoIdExterno
         };
-        Comercio(comercioId).Transacciones.Add(transaccion);
+        a.Comercio(comercioId).Transacciones.Add(transaccion);
         return new NuevaSolicitudVentaResponse { TransaccionId = transaccion.Id, Estado = "Creada" };
     }
 
@@ -110,7 +106,7 @@ public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTr
     };
 
     private List<Transaccion> DelTipo(string comercioId, string tipo) =>
-        Comercio(comercioId).Transacciones.Where(t => t.Tipo == tipo).OrderByDescending(t => Fecha(t.Fecha)).ToList();
+        a.Comercio(comercioId).Transacciones.Where(t => t.Tipo == tipo).OrderByDescending(t => Fecha(t.Fecha)).ToList();
 
     public override Task<ObtenerCreditosComercioResponse> ObtenerCreditosComercio(ObtenerCreditosComercioRequest r, ServerCallContext c) => a.Responder(() =>
     {
