@@ -12,9 +12,9 @@ public class AdministracionTests(ServidorFixture servidor)
     private readonly IAdministracionClienteWrapper _wrapper = servidor.Obtener<IAdministracionClienteWrapper>();
     private static readonly Guid Admin = Guid.NewGuid();
 
-    private Task<CrearSucursalResponse> CrearSucursal(Guid comercioId, string nombre) =>
+    private Task<CrearSucursalResponse> CrearSucursal(Guid comercioId, string nombre, Guid cuentaPagoId = default) =>
         _wrapper.CrearSucursal(new CrearSucursalCommand(comercioId, Admin, nombre, "+5072000000", "s@x.pa", "Calle 1", "", "Panamá",
-            "Panamá", "Panamá", "0801", 9, -79, "Esquina", Guid.Empty, "EXT", Guid.Empty,
+            "Panamá", "Panamá", "0801", 9, -79, "Esquina", cuentaPagoId, "EXT", Guid.Empty,
             [new HorarioCommand { DiaDeLaSemana = "Lunes", HoraApertura = new TimeOnly(8, 0), HoraCierre = new TimeOnly(17, 30), TipoHorario = "Normal" }]));
 
     private async Task<Guid> CrearEmpleado(Guid comercioId, string rol, string apellidos = "Pérez")
@@ -80,9 +80,13 @@ public class AdministracionTests(ServidorFixture servidor)
     [Fact]
     public async Task A03_Sucursales()
     {
-        var id = Guid.Parse((await CrearSucursal(Clavo, "Centro")).Id);
+        await _wrapper.CrearCuentaBancaria(new CrearCuentaBancariaCommand(Clavo, Admin, "Pagos", "05-05-303030-3", BancoNacional, "Corriente", "ACH", "Pagos"));
+        var cuenta = (await _wrapper.ObtenerCuentasBancarias(Clavo, Admin)).Single(c => c.NumeroCuentaBancaria == "05-05-303030-3");
+        var id = Guid.Parse((await CrearSucursal(Clavo, "Centro", Guid.Parse(cuenta.Id))).Id);
         var sucursal = (await _wrapper.ObtenerSucursal(id)).Resultado;
         Assert.Equal("Centro", sucursal.Nombre);
+        Assert.Equal(("05-05-303030-3", "Banco Nacional de Panamá"), (sucursal.CuentaPago.NumeroCuentaBancaria, sucursal.CuentaPago.NombreEntidadBancaria));
+        Assert.Equal(cuenta.RutaEntidadBancaria, sucursal.CuentaPago.RutaEntidadBancaria);
         Assert.Equal(("Lunes", "08:00", "17:30"), (sucursal.Horario[0].DiaDeLaSemana, sucursal.Horario[0].HoraApertura, sucursal.Horario[0].HoraCierre));
 
         // Sin cuenta de pago, sin supervisor y sin horario.
@@ -137,13 +141,20 @@ public class AdministracionTests(ServidorFixture servidor)
         Assert.Empty((await _wrapper.ObtenerDispositivosPorSucursal(Clavo, Admin, sucursal, 10, 0)).Dispositivos);
         Assert.Contains((await _wrapper.ObtenerDispositivos(Clavo, Admin, 100, 0)).Dispositivos, d => d.Id == id.ToString());
         Assert.Contains((await _wrapper.ObtenerDispositivosComercio(Clavo, 100, 0)).Dispositivos, d => d.Id == id.ToString());
-        Assert.Equal(Clavo.ToString(), (await _wrapper.ObtenerDispositivoPorComercio(Clavo)).Comercio.Id);
 
         Assert.Equal("Inactivo", (await _wrapper.DesactivarDispositivo(Admin, id)).EstadoDispositivo);
+        var activo = await CrearDispositivo(sucursal);
+        await _wrapper.ValidarDispositivo(activo, Clavo, Admin);
+        // Otras pruebas también crean dispositivos en el comercio: el que vuelve debe estar activo.
+        var delComercio = Guid.Parse((await _wrapper.ObtenerDispositivoPorComercio(Clavo)).DispositivoId);
+        Assert.Equal("Activo", (await _wrapper.ObtenerDispositivo(delComercio)).EstadoDispositivo);
         Assert.Equal("Activo", (await _wrapper.ReactivarDispositivo(Admin, id)).EstadoDispositivo);
         await _wrapper.EliminarDispositivo(Admin, id);
         Assert.Equal(StatusCode.NotFound, (await Assert.ThrowsAsync<RpcException>(() => _wrapper.ObtenerDispositivo(id))).StatusCode);
 
+        var fallido = await Assert.ThrowsAsync<RpcException>(() => _wrapper.CrearDispositivoDesdeAdministrador(Guid.NewGuid(), sucursal, "Sin empleado"));
+        Assert.Equal(StatusCode.NotFound, fallido.StatusCode);
+        Assert.DoesNotContain((await _wrapper.ObtenerDispositivosPorSucursal(Clavo, Admin, sucursal, 10, 0)).Dispositivos, d => d.Nombre == "Sin empleado");
         var administrador = await CrearEmpleado(Clavo, "Administrador");
         Assert.True((await _wrapper.CrearDispositivoDesdeAdministrador(administrador, sucursal, "Celular de Ana")).Resultado);
         Assert.Contains((await _wrapper.ObtenerDispositivosPorSucursal(Clavo, Admin, sucursal, 10, 0)).Dispositivos,

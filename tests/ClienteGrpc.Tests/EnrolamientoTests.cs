@@ -217,7 +217,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
         Assert.True(await _wrapper.ArchivarProspecto(id, "Duplicado", "revisor1"));
 
         Assert.Equal("Archivado", (await _wrapper.ObtenerEstadoProspecto(id)).Estado);
-        Assert.DoesNotContain((await _wrapper.ObtenerProspectosNoFinalizados(0, 1000)).ProspectosARevisar, p => p.Id == id.ToString());
+        Assert.Contains((await _wrapper.ObtenerProspectosNoFinalizados(0, 1000)).ProspectosARevisar, p => p.Id == id.ToString());
         Assert.Equal(0, (await _wrapper.ObtenerProspectosFiltrados(Filtro(false))).TotalRegistros);
         Assert.Equal("Archivado", Assert.Single((await _wrapper.ObtenerProspectosFiltrados(Filtro(true))).ProspectosARevisar).EstadoProspecto);
     }

@@ -46,8 +46,9 @@ public class SesionBilleteraFinancieroFacturacionTests(ServidorFixture servidor)
         Assert.Equal("Activa", validada.Estado);
         Assert.Equal((persona, dispositivo, Clavo, sucursal), (validada.Sesion!.PersonaId, validada.Sesion.DispositivoId, validada.Sesion.ComercioId, validada.Sesion.SucursalId));
 
-        var infoBip = await _sesion.CrearSesionInfoBip(persona, dispositivo, "");
-        Assert.Equal(infoBip.InfoBipSesionId, (await _sesion.ValidarSesion(Guid.Parse(infoBip.SesionId))).Sesion!.InfoBipSesionId);
+        var infoBip = await _sesion.CrearSesionInfoBip(persona, dispositivo, DateTimeOffset.Now.AddHours(-2).ToString("o"));
+        var validadaInfoBip = await _sesion.ValidarSesion(Guid.Parse(infoBip.SesionId));
+        Assert.Equal((infoBip.InfoBipSesionId, "Expirada"), (validadaInfoBip.Sesion!.InfoBipSesionId, validadaInfoBip.Estado));
 
         var vencida = await _sesion.CrearSesion(persona, dispositivo, DateTimeOffset.Now.AddHours(-1).ToString("o"));
         Assert.Equal("Expirada", (await _sesion.ValidarSesion(Guid.Parse(vencida.SesionId))).Estado);

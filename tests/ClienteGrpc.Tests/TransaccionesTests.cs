@@ -2,6 +2,7 @@ using Grpc.Core;
 using Valvidor.Comercios;
 using Valvidor.Comercios.ClienteGrpc.Commands;
 using Valvidor.Comercios.ClienteGrpc.Enums;
+using Valvidor.Comercios.ClienteGrpc.Mappings;
 using Valvidor.Comercios.ClienteGrpc.Wrapper;
 using static ClienteGrpc.Tests.ServidorFixture;
 
@@ -76,6 +77,30 @@ public class TransaccionesTests(ServidorFixture servidor)
         Assert.Equal(12.25m, creditos[porDispositivo.TransaccionId].Monto);
         Assert.Equal(("Galletas", "Sucursal QR"), (creditos[porApi.TransaccionId].Descripcion, creditos[porApi.TransaccionId].Sucursal));
         Assert.Equal(61m, creditos[porQr.TransaccionId].Monto);
+    }
+
+    [Fact]
+    public void T02_ElResultadoDeRiesgoViajaEnLaSolicitud()
+    {
+        var riesgo = Guid.NewGuid();
+        var porApi = TransaccionesRequestMapper.Map<object>(new CrearSolicitudVentaPorApiCommand
+        {
+            NumeroCelularComprador = "+5076", Descripcion = "Pan", NombreTipoCredito = "Quincenal", CompradorNombre = "Eva", VendedorIdExterno = "",
+            SucursalIdExterno = "", TransaccionIdExterno = "", ResultadoConsultaRiesgoId = riesgo, ResultadoConsultaRiesgoMotivo = "Historial limpio",
+            ResultadoConsultaRiesgoNivelRiesgo = "Bajo"
+        });
+        var porQr = TransaccionesRequestMapper.Map<object>(new CrearSolicitudVentaPorQrCommand
+        {
+            CodigoQr = "QR", NumeroCelularComprador = "+5076", Descripcion = "Pan", CompradorNombre = "Eva", ResultadoConsultaRiesgoId = riesgo,
+            ResultadoConsultaRiesgoMotivo = "Historial limpio", ResultadoConsultaRiesgoNivelRiesgo = "Bajo"
+        });
+        var sinRiesgo = TransaccionesRequestMapper.Map<object>(new CrearSolicitudVentaPorQrCommand { CodigoQr = "QR", NumeroCelularComprador = "+5076", Descripcion = "", CompradorNombre = "" });
+
+        Assert.Equal((riesgo.ToString(), "Historial limpio", "Bajo"),
+            (porApi.ResultadoConsultaRiesgoId, porApi.ResultadoConsultaRiesgoMotivo, porApi.ResultadoConsultaRiesgoNivelRiesgo));
+        Assert.Equal((riesgo.ToString(), "Historial limpio", "Bajo"),
+            (porQr.ResultadoConsultaRiesgoId, porQr.ResultadoConsultaRiesgoMotivo, porQr.ResultadoConsultaRiesgoNivelRiesgo));
+        Assert.Equal(("", ""), (sinRiesgo.ResultadoConsultaRiesgoMotivo, sinRiesgo.ResultadoConsultaRiesgoNivelRiesgo));
     }
 
     [Fact]

@@ -60,6 +60,7 @@ public class SesionClienteWrapper:ISesionClienteWrapper
         {
             PersonaId = PersonaId.ToString(),
             DispositivoId = DispositivoId.ToString(),
+            FechaExpiracion = FechaExpiracion
         };
         return await _servicioSesionClient.CrearSesionInfoBipAsync(request);
     }

@@ -100,7 +100,12 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         s.Horario.Clear();
         s.Horario.Add(r.Horario.Select(Convertir<HorarioResponse>));
         s.CuentaPago = a.Cuentas.TryGetValue(r.CuentaPagoId, out var cuenta) && cuenta.ComercioId == comercioId
-            ? Convertir<SucursalResponse.Types.CuentaPagoResponse>(cuenta.Datos) : null;
+            ? new SucursalResponse.Types.CuentaPagoResponse
+            {
+                Id = cuenta.Datos.Id, NombreCuentaBancaria = cuenta.Datos.NombreCuentaBancaria, NombreEntidadBancaria = cuenta.Datos.NombreEntidadBancaria,
+                NumeroCuentaBancaria = cuenta.Datos.NumeroCuentaBancaria, RutaEntidadBancaria = cuenta.Datos.RutaEntidadBancaria
+            }
+            : null;
         s.Supervisor = a.Empleados.TryGetValue(r.SupervisorId, out var e) && e.Datos.ComercioId == comercioId
             ? new SucursalResponse.Types.SupervisorResponse
             {
@@ -191,8 +196,8 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     public override Task<CrearDispositivoDesdeAdministradorResponse> CrearDispositivoDesdeAdministrador(CrearDispositivoDesdeAdministradorRequest r, ServerCallContext c) => a.Responder(() =>
     {
+        Empleado(r.EmpleadoId, SucursalPorId(r.SucursalId).ComercioId);
         var d = NuevoDispositivo(r.SucursalId, r.NombreAdministrador, "Activo");
-        Empleado(r.EmpleadoId, d.ComercioId);
         d.Identificador = r.EmpleadoId;
         return new CrearDispositivoDesdeAdministradorResponse { Resultado = true };
     });
@@ -252,7 +257,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
 
     public override Task<ObtenerDispositivoPorComercioResponse> ObtenerDispositivoPorComercio(ObtenerDispositivoPorComercioRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var d = a.Dispositivos.Values.FirstOrDefault(x => x.ComercioId == r.ComercioId) ?? throw NoEncontrado("Dispositivo del comercio", r.ComercioId);
+        var d = a.Dispositivos.Values.FirstOrDefault(x => x.ComercioId == r.ComercioId && x.EstadoDispositivo == "Activo") ?? throw NoEncontrado("Dispositivo del comercio", r.ComercioId);
         return new ObtenerDispositivoPorComercioResponse
         {
             DispositivoId = d.Id, Nombre = d.Nombre,

@@ -213,7 +213,7 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
         a.Responder(() => Pagina(DelUsuario(["ContratoManualEnviado"], r.UsuarioValvidor), r.Offset, r.Limit));
 
     public override Task<ProspectosConPaginacionResponse> ObtenerProspectosNoFinalizados(ObtenerProspectosNoFinalizadosRequest r, ServerCallContext c) =>
-        a.Responder(() => Pagina(a.Prospectos.Values.Where(p => p.Estado is not ("Finalizado" or "Archivado")), r.Offset, r.Limit));
+        a.Responder(() => Pagina(a.Prospectos.Values.Where(p => p.Estado != "Finalizado"), r.Offset, r.Limit));
 
     public override Task<ProspectosConPaginacionResponse> ObtenerProspectosFiltros(ObtenerProspectosFiltrosRequest r, ServerCallContext c) => a.Responder(() =>
     {

@@ -49,6 +49,7 @@ public class SesionServicio(Almacen a) : ServicioSesion.ServicioSesionBase
     {
         var id = NuevoId();
         var sesion = Sesion(id, r.PersonaId, r.DispositivoId, NuevoId());
+        a.Expiraciones[id] = r.FechaExpiracion;
         return new CrearSesionInfoBipResponse { SesionId = id, InfoBipSesionId = sesion.InfoBipSesionId };
     });
 
