@@ -2,7 +2,6 @@
 // queda aquí; lo que ninguna llamada crea viene de semilla.json. No es el back-end real.
 using System.Globalization;
 using Google.Protobuf;
-using Google.Protobuf.Reflection;
 using Grpc.Core;
 using Valvidor.Comercios;
 

@@ -12,7 +12,7 @@ public class BilleteraServicio(Almacen a) : ServicioBilletera.ServicioBilleteraB
     /// </summary>
     public override Task<ObtenerBilleteraResponse> ObtenerBilletera(ObtenerBilleteraRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var movimientos = a.Comercio(r.ComercioId).MovimientosBilletera.OrderByDescending(m => DateTimeOffset.Parse(m.Fecha)).ToList();
+        var movimientos = a.Comercio(r.ComercioId).MovimientosBilletera.OrderByDescending(m => Fecha(m.Fecha)).ToList();
         return new ObtenerBilleteraResponse
         {
             Saldo = movimientos.Sum(m => m.Monto), Total = movimientos.Count, Movimientos = { Paginar(movimientos, r.Offset, r.Limit).Select(m => m.Clone()) }

@@ -12,9 +12,9 @@ public class FacturacionServicio(Almacen a) : ServicioFacturacion.ServicioFactur
 
     public override Task<ResultadoFacturacionResponse> MarcarComisionesParaFacturar(MarcarComisionesParaFacturarRequest r, ServerCallContext c) => a.Responder(() =>
     {
-        var hasta = DateTimeOffset.Parse(r.FechaUtc);
+        var hasta = Fecha(r.FechaUtc);
         var marcadas = a.Comercios.Values.SelectMany(x => x.Transacciones)
-            .Where(t => Comisiones.Contains(t.Tipo) && t.Facturacion == "" && DateTimeOffset.Parse(t.Fecha) <= hasta).ToList();
+            .Where(t => Comisiones.Contains(t.Tipo) && t.Facturacion == "" && Fecha(t.Fecha) <= hasta).ToList();
         foreach (var t in marcadas) t.Facturacion = "PorFacturar";
         return new ResultadoFacturacionResponse { Resultado = marcadas.Count > 0 };
     });
@@ -27,7 +27,7 @@ public class FacturacionServicio(Almacen a) : ServicioFacturacion.ServicioFactur
 
     private ResultadoFacturacionResponse Cerrar(string comercioId, string tipo, string estado)
     {
-        var cerradas = Buscar(a.Comercios, comercioId, "Comercio").Transacciones.Where(t => t.Tipo == tipo && t.Facturacion == "PorFacturar").ToList();
+        var cerradas = a.Comercio(comercioId).Transacciones.Where(t => t.Tipo == tipo && t.Facturacion == "PorFacturar").ToList();
         foreach (var t in cerradas) t.Facturacion = estado;
         return new ResultadoFacturacionResponse { Resultado = cerradas.Count > 0 };
     }

@@ -1,6 +1,5 @@
 // Stand-in del back-end de comercios: ServicioTransacciones desde el almacén y semilla.json. Las
 // solicitudes de venta se guardan como transacciones del comercio. No es el back-end real.
-using System.Globalization;
 using Grpc.Core;
 using Valvidor.Comercios;
 using static ServidorComercios.Almacen;
