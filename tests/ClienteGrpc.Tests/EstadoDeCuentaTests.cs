@@ -129,10 +129,13 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
         var ahora = DateTimeOffset.Now;
         Assert.Contains((await _wrapper.ObtenerComerciosParaCrearEstadoCuenta(ProductoComercioEnum.Venta, ahora, ahora, 0, 10)).Comercios, c => c.ComercioId == Espiga);
 
-        Assert.True(await _wrapper.CrearEstadoDeCuentaComercio(Espiga, ProductoComercioEnum.Venta, DateTime.Now));
+        // Un mismo límite para las dos llamadas: el wrapper lo envía en segundos enteros, y una venta de
+        // otra prueba en ese segundo entraría en la segunda llamada si esta cayera en el segundo siguiente.
+        var limite = DateTime.Now;
+        Assert.True(await _wrapper.CrearEstadoDeCuentaComercio(Espiga, ProductoComercioEnum.Venta, limite));
 
         Assert.DoesNotContain((await _wrapper.ObtenerComerciosParaCrearEstadoCuenta(ProductoComercioEnum.Venta, ahora, ahora, 0, 10)).Comercios, c => c.ComercioId == Espiga);
-        Assert.False(await _wrapper.CrearEstadoDeCuentaComercio(Espiga, ProductoComercioEnum.Venta, DateTime.Now));
+        Assert.False(await _wrapper.CrearEstadoDeCuentaComercio(Espiga, ProductoComercioEnum.Venta, limite));
         var ultimo = (await _wrapper.ObtenerEstadosDeCuentaComercio(Espiga, 1, 0)).EstadosDeCuenta.Single();
         Assert.Equal("Venta", ultimo.Tipo);
         Assert.True(ultimo.SaldoAnterior >= 156.9);
