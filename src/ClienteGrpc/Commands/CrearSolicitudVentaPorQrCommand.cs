@@ -15,7 +15,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Commands
         /// </summary>
         public string NumeroCelularComprador { get; set; } = default!;
 
-        public decimal Valor { get; set; } = default!;
+        public decimal Valor { get; set; }
         public string? Descripcion { get; set; }
 
         public Guid ResultadoConsultaRiesgoId { get; set; }

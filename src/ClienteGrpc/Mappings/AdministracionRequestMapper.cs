@@ -254,7 +254,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 ComercioId = Guid.Parse(response.ComercioId),
                 ComercioIdentificacion = response.ComercioIdentificacion,
                 ComercioNombre = response.ComercioNombre,
-                ComercioTipoIdentificacion = response.ComercioTipoIdentificacion.ToString(),
+                ComercioTipoIdentificacion = response.ComercioTipoIdentificacion,
                 EmpleadoId = Guid.Parse(response.EmpleadoId),
                 EmpleadoNombre = response.EmpleadoNombre,
                 EmpleadoNumeroCelular = response.EmpleadoNumeroCelular,

@@ -97,10 +97,10 @@ public static class EnrolamientoResponseMapper
             ProspectosARevisar = response.Prospectos
             .Select(prospecto => new ProspectoARevisarDTO
             {
-                EstadoProspecto = prospecto.EstadoProspecto.ToString(),
+                EstadoProspecto = prospecto.EstadoProspecto,
                 FechaCreacion = DateTime.TryParse(prospecto.FechaCreacion, out var fechaCreacion) ? fechaCreacion : default,
                 FechaActualizacion = DateTime.TryParse(prospecto.FechaActualizacion, out var fechaActualizacion) ? fechaActualizacion : default,
-                Id = prospecto.Id.ToString(),
+                Id = prospecto.Id,
                 RepresentanteLegal = new InformacionRepresentanteDTO
                 {
                     Nombre = prospecto.RepresentanteLegal?.Nombres ?? string.Empty,

@@ -41,15 +41,13 @@ public class AdministracionClienteWrapper : IAdministracionClienteWrapper
 
         var response = await _administracionClient.ActualizarDispositivoAsync(request);
 
-        // The reply is copied into a new object whose EstadoDispositivo is a string. The device
-        // state is converted with ToString here, unlike in CrearDispositivo, where it is copied
-        // unchanged.
+        // The reply is copied into a new object with the same four fields.
         return new ActualizarDispositivoResponse
         {
             Id = response.Id,
             Nombre = response.Nombre,
             Descripcion = response.Descripcion,
-            EstadoDispositivo = response.EstadoDispositivo.ToString()
+            EstadoDispositivo = response.EstadoDispositivo
         };
     }
 
@@ -112,17 +110,16 @@ public class AdministracionClienteWrapper : IAdministracionClienteWrapper
 
         var response = await _administracionClient.CrearDispositivoAsync(request);
 
-        // ComercioId and SucursalId are turned into text with ToString, while EstadoDispositivo is
-        // copied as it arrives.
+        // Every field of the reply is copied as it arrives.
         return new CrearDispositivoResponse
         {
             Id = response.Id,
             Nombre = response.Nombre,
             Resultado = response.Resultado,
-            ComercioId = response.ComercioId.ToString(),
+            ComercioId = response.ComercioId,
             Descripcion = response.Descripcion,
             EstadoDispositivo = response.EstadoDispositivo,
-            SucursalId = response.SucursalId.ToString()
+            SucursalId = response.SucursalId
         };
     }
 
@@ -603,11 +600,10 @@ public class AdministracionClienteWrapper : IAdministracionClienteWrapper
         
         var response = await _administracionClient.ObtenerRepresentanteLegalAsync(request);
         
-        // The reply fields are copied into a new ObtenerRepresentanteResponse, with Id passed
-        // through ToString.
+        // The reply fields are copied into a new ObtenerRepresentanteResponse.
         return new ObtenerRepresentanteResponse
         {
-            Id = response.Id.ToString(),
+            Id = response.Id,
             Nombres = response.Nombres,
             Apellidos = response.Apellidos,
             NumeroCelular = response.NumeroCelular,
@@ -635,7 +631,7 @@ public class AdministracionClienteWrapper : IAdministracionClienteWrapper
         // mapping should be mirrored in the other.
         return new ObtenerRepresentanteResponse
         {
-            Id = response.Id.ToString(),
+            Id = response.Id,
             Nombres = response.Nombres,
             Apellidos = response.Apellidos,
             NumeroCelular = response.NumeroCelular,
@@ -661,20 +657,20 @@ public class AdministracionClienteWrapper : IAdministracionClienteWrapper
         // call.
         return response.TiposCredito.Select(tipoCredito => new TipoCreditoDTO
         {
-            Id = tipoCredito.Id.ToString(),
+            Id = tipoCredito.Id,
             Nombre = tipoCredito.Nombre,
             TipoCreditoConfiguracion = tipoCredito.TipoCreditoConfiguracion,
             Descripcion = tipoCredito.Descripcion,
             ValorMinimo = tipoCredito.ValorMinimo,
             ValorMaximo = tipoCredito.ValorMaximo,
             Tasa = tipoCredito.Tasa,
-            TipoTasa = tipoCredito.TipoTasa.ToString(),
+            TipoTasa = tipoCredito.TipoTasa,
             Comision = tipoCredito.Comision,
             FrecuenciaDias = tipoCredito.FrecuenciaDias,
             PlazoMinimo = tipoCredito.PlazoMinimo,
             PlazoMaximo = tipoCredito.PlazoMaximo,
             TasaPenalidad = tipoCredito.TasaPenalidad,
-            MetodoCalculoPenalidad = tipoCredito.MetodoCalculoPenalidad.ToString(),
+            MetodoCalculoPenalidad = tipoCredito.MetodoCalculoPenalidad,
             EsActivo = tipoCredito.EsActivo,
             EsDefecto = tipoCredito.EsDefecto,
             Url = tipoCredito.Url,
