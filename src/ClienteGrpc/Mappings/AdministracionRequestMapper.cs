@@ -21,7 +21,6 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 EmpleadoId = command.AdministradorId.ToString(),
             };
 
-            byte[] fileData = null;
             // Without a logo file the request carries neither file bytes nor an extension, so the
             // extension is only sent alongside file data.
             if (command.LogoFile != null)
@@ -33,7 +32,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                     await command.LogoFile.CopyToAsync(memoryStream);
 
                     // Convertir el archivo a bytes[]
-                    fileData = memoryStream.ToArray();
+                    var fileData = memoryStream.ToArray();
                     // The bytes are copied again into an immutable protobuf ByteString, so changes
                     // to fileData afterwards do not reach the request.
                     request.LogoFile = Google.Protobuf.ByteString.CopyFrom(fileData);
@@ -58,7 +57,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
 
         public static ActualizarCuentaBancariaRequest Map<T>(ActualizarCuentaBancariaCommand command)
         {
-            var request = new ActualizarCuentaBancariaRequest
+            return new ActualizarCuentaBancariaRequest
             {
                 ComercioId = command.ComercioId.ToString(),
                 CuentaBancariaId = command.CuentaBancariaId.ToString(),
@@ -66,13 +65,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 EsCuentaPrincipal = command.EsCuentaPrincipal,
                 EmpleadoId = command.EmpleadoId.ToString(),
             };
-
-            return request;
         }
 
         public static CrearCuentaBancariaRequest Map<T>(CrearCuentaBancariaCommand command)
         {
-            var request = new CrearCuentaBancariaRequest()
+            return new CrearCuentaBancariaRequest()
             {
                 ComercioId = command.ComercioId.ToString(),
                 EmpleadoId = command.PersonaId.ToString(),
@@ -83,13 +80,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 FormaPago = command.FormaPago,
                 AliasCuentaBancaria = command.AliasCuentaBancaria,
             };
-
-            return request;
         }
 
         public static ActualizarDispositivoRequest Map<T>(ActualizarDispositivoCommand command)
         {
-            var request = new ActualizarDispositivoRequest()
+            return new ActualizarDispositivoRequest()
             {
                 DispositivoId = command.DispositivoId.ToString(),
                 EmpleadoId = command.AdministradorId.ToString(),
@@ -97,13 +92,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 Nombre = command.Nombre,
                 Descripcion = command.Descripcion
             };
-
-            return request;
         }
 
         public static CrearDispositivoRequest Map<T>(CrearDispositivoCommand command)
         {
-            var request = new CrearDispositivoRequest()
+            return new CrearDispositivoRequest()
             {
                 AdministradorId = command.AdministradorId.ToString(),
                 SucursalId = command.SucursalId.ToString(),
@@ -112,8 +105,6 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 TipoDispositivo = command.TipoDispositivo,
                 Descripcion = command.Descripcion,
             };
-
-            return request;
         }
 
         public static ActualizarSucursalRequest Map<T>(ActualizarSucursalCommand command)
@@ -174,7 +165,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 })
                 .ToList();
 
-            var request = new CrearSucursalRequest()
+            return new CrearSucursalRequest()
             {
                 ComercioId = command.ComercioId.ToString(),
                 AdministradorId = command.AdministradorId.ToString(),
@@ -195,13 +186,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 SupervisorId = command.SupervisorId.ToString(),
                 Horario = { horarioRequest ?? new List<HorarioRequest>() }
             };
-
-            return request;
         }
 
         public static CrearNuevoEmpleadoRequest Map<T>(CrearNuevoEmpleadoCommand command)
         {
-            var request = new CrearNuevoEmpleadoRequest()
+            return new CrearNuevoEmpleadoRequest()
             {
                 AdministradorId = command.AdministradorId.ToString(),
                 ComercioId = command.ComercioId.ToString(),
@@ -214,13 +203,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 IdExterno = command.IdExterno,
                 CorreoElectronico = command.CorreoElectronico
             };
-
-            return request;
         }
 
         public static BuscarEmpleadosRequest Map<T>(BuscarEmpleadosCommand command)
         {
-            var request = new BuscarEmpleadosRequest()
+            return new BuscarEmpleadosRequest()
             {
                 ComercioId = command.ComercioId.ToString(),
                 AdministradorId = command.AdministradorId.ToString(),
@@ -239,8 +226,6 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 Limit = command.Limit,
                 Offset = command.Offset,
             };
-
-            return request;
         }
 
         /// <summary>
@@ -249,7 +234,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
         /// </summary>
         public static Valvidor.Comercios.ClienteGrpc.DTO.Administracion.DispositivoPuedeRecaudarDTO Map<T>(ValidarDispositivoPuedeRecaudarResponse response)
         {
-            var result = new Valvidor.Comercios.ClienteGrpc.DTO.Administracion.DispositivoPuedeRecaudarDTO
+            return new Valvidor.Comercios.ClienteGrpc.DTO.Administracion.DispositivoPuedeRecaudarDTO
             {
                 ComercioId = Guid.Parse(response.ComercioId),
                 ComercioIdentificacion = response.ComercioIdentificacion,
@@ -265,13 +250,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 SucursalNombre = response.SucursalNombre,
                 SucursalIdExterno = response.SucursalIdExterno,
             };
-
-            return result;
         }
 
         public static BuscarComerciosRequest Map<T>(BuscarComerciosCommand command)
         {
-            var request = new BuscarComerciosRequest()
+            return new BuscarComerciosRequest()
             {
                 Filtros =
                 {
@@ -288,13 +271,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 Limit = command.Limit,
                 Offset = command.Offset,
             };
-
-            return request;
         }
 
         public static ActualizarParametrosRiesgosRequest Map<T>(ActualizarParametrosRiesgosCommand command)
         {
-           var request = new ActualizarParametrosRiesgosRequest()
+            return new ActualizarParametrosRiesgosRequest()
             {
                 ComercioId = command.ComercioId.ToString(),
                 MaximoPeriodosMoraRecuperacionRecaudos = command.MaximoPeriodosMoraRecuperacionRecaudos != null ? command.MaximoPeriodosMoraRecuperacionRecaudos.Value : 0,
@@ -305,8 +286,6 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 VentaMaxima = command.VentaMaxima != null ? (double)command.VentaMaxima.Value : 0,
                 UsuarioValvidor = command.UsuarioValvidor,
             };
-
-            return request;
         }
     }
 }

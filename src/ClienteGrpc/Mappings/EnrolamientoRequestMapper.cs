@@ -13,30 +13,26 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
         /// </summary>
         public static ObtenerProspectoRequest Map<T>(string _id)
         {
-            var request = new ObtenerProspectoRequest
+            return new ObtenerProspectoRequest
             {
                 ProspectoComercioId = _id
             };
-
-            return request;
         }
 
         public static NuevoProspectoRequest Map<T>(NuevoProspectoCommand command)
         {
-            var nuevoProspectoRequest = new NuevoProspectoRequest()
+            return new NuevoProspectoRequest()
             {
                 Nombres = command.Nombres,
                 Apellidos = command.Apellidos,
                 CorreoElectronico = command.CorreoElectronico,
                 NumeroCelular = command.NumeroCelular,
             };
-
-            return nuevoProspectoRequest;
         }
 
         public static AgregarRepresentanteLegalRequest Map<T>(AgregarRepresentanteLegalCommand command)
         {
-            var request = new AgregarRepresentanteLegalRequest()
+            return new AgregarRepresentanteLegalRequest()
             {
                 ProspectoComercioId = command.ProspectoComercioId.ToString(),
                 TipoIdentificacion = command.TipoIdentificacion,
@@ -47,13 +43,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 NumeroCelular = command.NumeroCelular,
                 SoyRepresentanteLegal = command.SoyRepresentanteLegal
             };
-
-            return request;
         }
 
         public static RevisarDocumentosProspectoRequest Map<T>(RevisarDocumentosProspectoCommand command)
         {
-            var request = new RevisarDocumentosProspectoRequest()
+            return new RevisarDocumentosProspectoRequest()
             {
                 ProspectoComercioId = command.ProspectoComercioId.ToString(),
                 TipoDocumento = command.TipoDocumento,
@@ -61,13 +55,11 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 ComentariosDecision = command.ComentariosDecision,
                 UsuarioValvidor = command.UsuarioValvidor,
             };
-
-            return request;
         }
 
         public static ObtenerProspectosFiltrosRequest Map<T>(ObtenerProspectosFiltroCommand command)
         {
-            var request = new ObtenerProspectosFiltrosRequest()
+            return new ObtenerProspectosFiltrosRequest()
             {
                 Filtros =
                 {
@@ -85,8 +77,6 @@ namespace Valvidor.Comercios.ClienteGrpc.Mappings
                 Offset = command.Offset,
                 IncluirArchivados = command.IncluirArchivados,
             };
-
-            return request;
         }
     }
 }

@@ -385,9 +385,7 @@ public class AdministracionClienteWrapper : IAdministracionClienteWrapper
         };
 
    
-        var response = await _administracionClient.ObtenerSucursalPorIdAsync(request);
-
-        return response;
+        return await _administracionClient.ObtenerSucursalPorIdAsync(request);
     }
 
     public async Task<ObtenerSucursalesResponse> ObtenerSucursales(Guid ComercioId, Guid AdministradorId, int Limit, int Offset)

@@ -27,8 +27,7 @@ public class BilleteraClienteWrapper : IBilleteraClienteWrapper
 
         // Awaiting the call throws RpcException when the service replies with a non-OK status.
         // Nothing here catches it, so callers receive it directly.
-        ObtenerBilleteraResponse response = await _billeteraClient.ObtenerBilleteraAsync(request);
-        return response;
+        return await _billeteraClient.ObtenerBilleteraAsync(request);
     }
     public async Task<ObtenerTarjetaResponse> ObtenerTarjeta(Guid Comercioid)
     {
@@ -37,8 +36,7 @@ public class BilleteraClienteWrapper : IBilleteraClienteWrapper
             ComercioId = Comercioid.ToString(),
         };
 
-        ObtenerTarjetaResponse response = await _billeteraClient.ObtenerTarjetaAsync(request);
-        return response;
+        return await _billeteraClient.ObtenerTarjetaAsync(request);
     }
 
     public async Task<ObtenerTarjetaInfoResponse> ObtenerTarjetaInfo(Guid ComercioId)
@@ -48,8 +46,7 @@ public class BilleteraClienteWrapper : IBilleteraClienteWrapper
             ComercioId = ComercioId.ToString(),
         };
 
-        ObtenerTarjetaInfoResponse response = await _billeteraClient.ObtenerTarjetaInfoAsync(request);
-        return response;
+        return await _billeteraClient.ObtenerTarjetaInfoAsync(request);
     }
 
     public async Task<SolicitarNuevaTarjetaResponse> SolicitarNuevaTarjeta(Guid ComercioId)
@@ -59,7 +56,6 @@ public class BilleteraClienteWrapper : IBilleteraClienteWrapper
             ComercioId = ComercioId.ToString()
         };
 
-        SolicitarNuevaTarjetaResponse response = await _billeteraClient.SolicitarNuevaTarjetaAsync(request);
-        return response;
+        return await _billeteraClient.SolicitarNuevaTarjetaAsync(request);
     }
 }

@@ -109,9 +109,7 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
             ExtensionDocumento = command.ExtensionDocumento
         };
 
-        var response = await _enrolamientoClient.ActualizarDocumentoAsync(request);
-
-        return response;
+        return await _enrolamientoClient.ActualizarDocumentoAsync(request);
     }
 
     public async Task<DocumentoAgregadoResponse> AgregarDocumento(AgregarDocumentoCommand command)
@@ -136,15 +134,13 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
             ExtensionDocumento = command.ExtensionDocumento
         };
 
-        var response = await _enrolamientoClient.AgregarDocumentoAsync(request);
-        return response;
+        return await _enrolamientoClient.AgregarDocumentoAsync(request);
     }
 
     public async Task<AgregarRepresentanteLegalResponse> AgregarRepresentanteLegal(AgregarRepresentanteLegalCommand command)
     {
         var request = EnrolamientoRequestMapper.Map<AgregarRepresentanteLegalRequest>(command);
-        var response = await _enrolamientoClient.AgregarRepresentanteLegalAsync(request);
-        return response;
+        return await _enrolamientoClient.AgregarRepresentanteLegalAsync(request);
     }
 
     /// <summary>
@@ -152,7 +148,7 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
     /// </summary>
     public async Task<ConsultarEstadoFirmaContratoResponse> ConsultarEstadoFirmaContrato(Guid ProspectoComercioId, string Identificacion, string CorreoElectronico, string UsuarioValvidor)
     {
-        var response = await _enrolamientoClient.ConsultarEstadoFirmaContratoAsync(
+        return await _enrolamientoClient.ConsultarEstadoFirmaContratoAsync(
             new ConsultarEstadoFirmaContratoRequest
             {
                 ProspectoComercioId = ProspectoComercioId.ToString(),
@@ -160,8 +156,6 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
                 CorreoElectronico = CorreoElectronico,
                 UsuarioValvidor = UsuarioValvidor
         });
-
-        return response;
     }
 
     public async Task<ObtenerEstadoDTO> ObtenerEstadoProspecto(Guid ProspectoComercioId)
@@ -190,55 +184,43 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
 
     public async Task<ReenviarCodigoVerificacionResponse> ReenviarCodigoVerificacion(Guid ProspectoComercioId)
     {
-        var response = await _enrolamientoClient.ReenviarCodigoVerificacionAsync(
+        return await _enrolamientoClient.ReenviarCodigoVerificacionAsync(
             new ReenviarCodigoVerificacionRequest { ProspectoComercioId = ProspectoComercioId.ToString() });
-
-        return response;
     }
 
     public async Task<ReenviarContratoComercioResponse> ReenviarContratoComercio(Guid ProspectoComercioId)
     {
-        var response = await _enrolamientoClient.ReenviarContratoComercioAsync(
+        return await _enrolamientoClient.ReenviarContratoComercioAsync(
             new ReenviarContratoComercioRequest {ProspectoComercioId = ProspectoComercioId.ToString()});
-
-        return response;
     }
 
     public async Task<ReenviarCorreoConfirmacionResponse> ReenviarCorreoConfirmacion(Guid ProspectoComercioId)
     {
-        var response = await _enrolamientoClient.ReenviarCorreoConfirmacionAsync(
+        return await _enrolamientoClient.ReenviarCorreoConfirmacionAsync(
             new ReenviarCorreoConfirmacionRequest {
                 ProspectoComercioId = ProspectoComercioId.ToString()
         });
-
-        return response;
     }
 
     public async Task<ValidarDocumentosObligatoriosEnviadosResponse> ValidarDocumentosObligatoriosEnviados(Guid ProspectoComercioId)
     {
-        var response = await _enrolamientoClient.ValidarDocumentosObligatoriosEnviadosAsync(
+        return await _enrolamientoClient.ValidarDocumentosObligatoriosEnviadosAsync(
             new ValidarDocumentosObligatoriosEnviadosRequest
             {
                 ProspectoComercioId = ProspectoComercioId.ToString()
             });
-
-        return response;
     }
 
     public async Task<ValidarInformacionProspectoResponse> ValidarInformacionProspecto(Guid ProspectoComercioId)
     {
-        var response = await _enrolamientoClient.ValidarInformacionProspectoAsync(
+        return await _enrolamientoClient.ValidarInformacionProspectoAsync(
             new ValidarInformacionProspectoRequest {ProspectoComercioId = ProspectoComercioId.ToString() });
-
-        return response;
     }
 
     public async Task<VerificarCorreoElectronicoResponse> VerificarCorreoElectronico(string CodigoVerificacion)
     {
-        var response = await _enrolamientoClient.VerificarCorreoElectronicoAsync(
+        return await _enrolamientoClient.VerificarCorreoElectronicoAsync(
             new VerificarCorreoElectronicoRequest {CodigoVerificacion = CodigoVerificacion });
-
-        return response;
     }
 
     /// <summary>
@@ -254,9 +236,7 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
             ContratoConFirmaManual = ContratoFirmaManual
         };
 
-        var response = await _enrolamientoClient.FinalizarRevisionProspectoAsync(request);
-
-        return response;
+        return await _enrolamientoClient.FinalizarRevisionProspectoAsync(request);
     }
 
     public async Task<ObtenerProspectoParaRevisarResponse> ObtenerProspectoParaRevisar(Guid ProspectoId, string UsuarioValvidor)
@@ -267,9 +247,7 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
             UsuarioValvidor = UsuarioValvidor
         };
 
-        var response = await _enrolamientoClient.ObtenerProspectoParaRevisarAsync(request);
-
-        return response;
+        return await _enrolamientoClient.ObtenerProspectoParaRevisarAsync(request);
     }
 
     /// <summary>
@@ -360,9 +338,7 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
             UsuarioValvidor = UsuarioValvidor
         };
 
-        var response = await _enrolamientoClient.RevisarInformacionProspectoAsync(request);
-
-        return response;
+        return await _enrolamientoClient.RevisarInformacionProspectoAsync(request);
     }
 
     public async Task<RechazarContratoProspectoResponse> RechazarContratoProspecto(Guid ProspectoId, string TipoRechazo, string UsuarioValvidor, string Motivo)
@@ -375,9 +351,7 @@ public class EnrolamientoClienteWrapper : IEnrolamientoClienteWrapper
             Motivo = Motivo
         };
 
-        var response = await _enrolamientoClient.RechazarContratoProspectoAsync(request);
-
-        return response;
+        return await _enrolamientoClient.RechazarContratoProspectoAsync(request);
     }
 
     /// <summary>

@@ -190,7 +190,7 @@ public class EstadoDeCuentaClienteWrapper:IEstadoDeCuentaClienteWrapper
         // reply field, so one bad transaction fails the whole call. Enum.Parse is case-sensitive
         // and expects member names like those produced by ToString() on the way out.
         // DateTime.Parse reads the text with the current culture.
-        var consignacion = new ObtenerConsignacionDetalleDTO {
+        return new ObtenerConsignacionDetalleDTO {
             Id = Guid.Parse(response.Id),
             ComercioId = Guid.Parse(response.ComercioId),
             NombreComercio = response.NombreComercio,
@@ -213,8 +213,6 @@ public class EstadoDeCuentaClienteWrapper:IEstadoDeCuentaClienteWrapper
                 }).ToList()            
             }
         };
-
-       return consignacion;
     }
     
     public async Task<InformacionTransaccionesConsignacionDTO> ObtenerTransaccionesComercioPorConsignacionId(Guid consignacionId, Guid comercioId, EstadoFinancieroEnum estadoFinanciero, int offset, int limit)
@@ -229,7 +227,7 @@ public class EstadoDeCuentaClienteWrapper:IEstadoDeCuentaClienteWrapper
         };
         var response = await _estadoDeCuentaClient.ObtenerTransaccionesParaConsignarPorEstadoFinancieroAsync(request);
 
-        var informacionTransaccionesConsignacionDTO = new InformacionTransaccionesConsignacionDTO()
+        return new InformacionTransaccionesConsignacionDTO()
         {
             CantidadTotalRegistros = response.TotalRegistros,
             Transacciones = response.Transacciones.Select(t => new TransaccionesConsignacionDTO
@@ -246,8 +244,6 @@ public class EstadoDeCuentaClienteWrapper:IEstadoDeCuentaClienteWrapper
                 NombreComprador = t.NombreComprador ?? ""
             }).ToList()          
         };
-
-        return informacionTransaccionesConsignacionDTO;
     }
 
     public async Task<ObtenerComerciosParaCrearEstadoDeCuentaDTO> ObtenerComerciosParaCrearEstadoCuenta(ProductoComercioEnum productoComercio, DateTimeOffset fechaDeConsulta, DateTimeOffset fechaLimiteTransaccion, int offset, int limit)
@@ -262,7 +258,7 @@ public class EstadoDeCuentaClienteWrapper:IEstadoDeCuentaClienteWrapper
         };
         var response = await _estadoDeCuentaClient.ObtenerComerciosParaCrearEstadoCuentaAsync(request);
         
-        var obtenerComerciosParaCrearEstadoDeCuentaDTO = new ObtenerComerciosParaCrearEstadoDeCuentaDTO
+        return new ObtenerComerciosParaCrearEstadoDeCuentaDTO
         {
             Cantidad = response.Total,
             Comercios = response.Comercios.Select(c => new InformacionComercioDTO()
@@ -271,8 +267,6 @@ public class EstadoDeCuentaClienteWrapper:IEstadoDeCuentaClienteWrapper
                 NombreComercio = c.Nombre
             })
         };
-
-        return obtenerComerciosParaCrearEstadoDeCuentaDTO;
     }
     
     public async Task<bool> CrearEstadoDeCuentaComercio(Guid ComercioId, ProductoComercioEnum productoComercio, DateTime fechaLimiteTransaccion)

@@ -32,8 +32,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 ComercioId = ComercioId.ToString()
             };
 
-            var response = await _estadoDeCuentaClient.ActualizarTransaccionesVendedorPorConsignarAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ActualizarTransaccionesVendedorPorConsignarAsync(request);
         }
 
         /// <summary>
@@ -48,8 +47,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 Offset = Offset
             };
 
-            var response = await _estadoDeCuentaClient.ObtenerComerciosPendientesPorConsignacionAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerComerciosPendientesPorConsignacionAsync(request);
         }
 
         public async Task<ObtenerHistorialTransaccionesVendedorResponse> ObtenerHistorialTransaccionesVendedor(Guid ComercioId, Guid VendedorId, int Limit, int Offset)
@@ -62,8 +60,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 VendedorId = VendedorId.ToString()
             };
 
-            var response = await _estadoDeCuentaClient.ObtenerHistorialTransaccionesVendedorAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerHistorialTransaccionesVendedorAsync(request);
         }
 
         /// <summary>
@@ -76,8 +73,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 EmpleadoId = EmpleadoId.ToString()
             };
 
-            var response = await _estadoDeCuentaClient.ObtenerInformacionComercioPorIdAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerInformacionComercioPorIdAsync(request);
         }
 
         /// <summary>
@@ -91,8 +87,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 NumeroCelular = NumeroCelular
             };
 
-            var response = await _estadoDeCuentaClient.ObtenerInformacionComercioPorNumeroCelularAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerInformacionComercioPorNumeroCelularAsync(request);
         }
 
         public async Task<ObtenerPdfMiJornadaVendedorResponse> ObtenerPdfMiJornadaVendedor(Guid ComercioId, Guid VendedorId)
@@ -103,8 +98,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 VendedorId = VendedorId.ToString()
             };
 
-            var response = await _estadoDeCuentaClient.ObtenerPdfMiJornadaVendedorAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerPdfMiJornadaVendedorAsync(request);
         }
 
         public async Task<ObtenerTotalTransaccionesDiariasVendedorResponse> ObtenerTotalTransaccionesDiariasVendedor(Guid ComercioId, Guid VendedorId)
@@ -115,8 +109,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 VendedorId = VendedorId.ToString()
             };
 
-            var response = await _estadoDeCuentaClient.ObtenerTotalTransaccionesDiariasVendedorAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerTotalTransaccionesDiariasVendedorAsync(request);
         }
 
 
@@ -130,8 +123,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 Limit = Limit,
                 Offset = Offset
             };
-            var response = await _estadoDeCuentaClient.ObtenerEstadoDeCuentaAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerEstadoDeCuentaAsync(request);
         }
 
         public async Task<ObtenerEstadosDeCuentaResponse> ObtenerEstadosDeCuenta(Guid ComercioId, Guid AdministradorId, int Limit, int Offset)
@@ -144,8 +136,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 Offset = Offset
             };
 
-            var response = await _estadoDeCuentaClient.ObtenerEstadosDeCuentaAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerEstadosDeCuentaAsync(request);
         }
 
 
@@ -161,8 +152,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 AdministradorId = AdministradorId.ToString(),
                 EstadoDeCuentaId = EstadoDeCuentaId.ToString(),
             };
-            var response = await _estadoDeCuentaClient.ObtenerCsvEstadoCuentaAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerCsvEstadoCuentaAsync(request);
         }
 
         public async Task<ObtenerEstadoDeCuentaFileResponse> ObtenerPdfEstadoCuenta(Guid ComercioId, Guid AdministradorId, Guid EstadoDeCuentaId)
@@ -173,8 +163,7 @@ namespace Valvidor.Comercios.ClienteGrpc.Wrapper
                 AdministradorId = AdministradorId.ToString(),
                 EstadoDeCuentaId = EstadoDeCuentaId.ToString(),
             };
-            var response = await _estadoDeCuentaClient.ObtenerPdfEstadoCuentaAsync(request);
-            return response;
+            return await _estadoDeCuentaClient.ObtenerPdfEstadoCuentaAsync(request);
         }
 
 

@@ -23,7 +23,6 @@ public class FinancieroClienteWrapper(
         };
 
         // The token can never be cancelled, and the raw response is returned unchanged.
-        var rs = await _servicioFinancieroClient.ObtenerEntidadesBancariasAsync(request, cancellationToken: new CancellationToken());
-        return rs;
+        return await _servicioFinancieroClient.ObtenerEntidadesBancariasAsync(request, cancellationToken: new CancellationToken());
     }
 }

@@ -26,9 +26,8 @@ public class SesionClienteWrapper:ISesionClienteWrapper
 
         // DateTime.Parse throws on an empty or malformed expiry. A cookie made from a device id
         // carries an empty Id, while the payload variant takes its Id from the reply.
-        var cookieResponse = new CrearCookieDTO(DateTime.Parse(response.FechaExpiracion), response.Nombre,
+        return new CrearCookieDTO(DateTime.Parse(response.FechaExpiracion), response.Nombre,
             response.Valor, "");
-       return cookieResponse;
     }
     
     public async Task<CrearCookieDTO> CrearCookieDesdePayload(string Payload)
@@ -39,9 +38,8 @@ public class SesionClienteWrapper:ISesionClienteWrapper
         };
         
         var response = await _servicioSesionClient.CrearCookieDesdePayloadAsync(request);
-        var cookieResponse= new CrearCookieDTO(DateTime.Parse(response.FechaExpiracion), response.Nombre,
+        return new CrearCookieDTO(DateTime.Parse(response.FechaExpiracion), response.Nombre,
             response.Valor, response.Id);
-        return cookieResponse;
     }
     public async Task<CrearSesionResponse> CrearSesion(Guid PersonaId, Guid DispositivoId,  string FechaExpiracion)
     {
