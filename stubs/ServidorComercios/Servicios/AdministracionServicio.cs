@@ -7,27 +7,27 @@ using static ServidorComercios.Almacen;
 
 namespace ServidorComercios.Servicios;
 
-public class AdministracionServicio(Almacen a) : ServicioAdministracion.ServicioAdministracionBase
+public class AdministracionServicio(Almacen almacen) : ServicioAdministracion.ServicioAdministracionBase
 {
     private CuentaBancaria Cuenta(string id, string comercioId) =>
-        a.Cuentas.TryGetValue(id, out var c) && c.ComercioId == comercioId ? c : throw NoEncontrado("Cuenta bancaria", id);
+        almacen.Cuentas.TryGetValue(id, out var c) && c.ComercioId == comercioId ? c : throw NoEncontrado("Cuenta bancaria", id);
 
-    private Sucursal SucursalPorId(string id) => Buscar(a.Sucursales, id, "Sucursal");
+    private Sucursal SucursalPorId(string id) => Buscar(almacen.Sucursales, id, "Sucursal");
 
-    private ObtenerDispositivoResponse Dispositivo(string id) => Buscar(a.Dispositivos, id, "Dispositivo");
+    private ObtenerDispositivoResponse Dispositivo(string id) => Buscar(almacen.Dispositivos, id, "Dispositivo");
 
     private Empleado Empleado(string id, string comercioId) =>
-        a.Empleados.TryGetValue(id, out var e) && e.Datos.ComercioId == comercioId ? e : throw NoEncontrado("Empleado", id);
+        almacen.Empleados.TryGetValue(id, out var e) && e.Datos.ComercioId == comercioId ? e : throw NoEncontrado("Empleado", id);
 
     public override Task<ObtenerEntidadesRecaudadorasResponse> ObtenerEntidadesRecaudadoras(Empty r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerEntidadesRecaudadorasResponse { Entidades = { a.Semilla.EntidadesRecaudadoras } });
+        almacen.Responder(() => new ObtenerEntidadesRecaudadorasResponse { Entidades = { almacen.Semilla.EntidadesRecaudadoras } });
 
-    public override Task<ActualizarComercioResponse> ActualizarComercio(ActualizarComercioRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarComercioResponse> ActualizarComercio(ActualizarComercioRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var comercio = a.Comercio(r.ComercioId).Comercio;
+        var comercio = almacen.Comercio(r.ComercioId).Comercio;
         if (r.HasLogoFile)
         {
-            a.Logos[r.ComercioId] = r.LogoFile;
+            almacen.Logos[r.ComercioId] = r.LogoFile;
             comercio.LogoUrl = $"/logos/{r.ComercioId}{r.FileExtension}";
         }
         if (r.HasDescripcion) comercio.Descripcion = r.Descripcion;
@@ -36,19 +36,19 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerComercioResponse> ObtenerComercio(ObtenerComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => a.Comercio(r.ComercioId).Comercio.Clone());
+        almacen.Responder(() => almacen.Comercio(r.ComercioId).Comercio.Clone());
 
     // Cuentas bancarias: la primera cuenta de un comercio es la principal, y solo una lo es.
     private void MarcarPrincipal(CuentaBancaria cuenta)
     {
-        foreach (var otra in a.Cuentas.Values.Where(x => x.ComercioId == cuenta.ComercioId))
+        foreach (var otra in almacen.Cuentas.Values.Where(x => x.ComercioId == cuenta.ComercioId))
             otra.Datos.EsCuentaPrincipal = otra == cuenta;
     }
 
-    public override Task<CrearCuentaBancariaResponse> CrearCuentaBancaria(CrearCuentaBancariaRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearCuentaBancariaResponse> CrearCuentaBancaria(CrearCuentaBancariaRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        a.Comercio(r.ComercioId);
-        var entidad = a.Semilla.EntidadesBancarias.FirstOrDefault(e => e.Id == r.EntidadBancariaId)
+        almacen.Comercio(r.ComercioId);
+        var entidad = almacen.Semilla.EntidadesBancarias.FirstOrDefault(e => e.Id == r.EntidadBancariaId)
             ?? throw NoEncontrado("Entidad bancaria", r.EntidadBancariaId);
         var cuenta = new CuentaBancaria(r.ComercioId, new ObtenerCuentaBancariaResponse
         {
@@ -61,12 +61,12 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
             AliasCuentaBancaria = r.AliasCuentaBancaria,
             Activo = true
         });
-        a.Cuentas[cuenta.Datos.Id] = cuenta;
-        if (!a.Cuentas.Values.Any(x => x.ComercioId == r.ComercioId && x.Datos.EsCuentaPrincipal)) MarcarPrincipal(cuenta);
+        almacen.Cuentas[cuenta.Datos.Id] = cuenta;
+        if (!almacen.Cuentas.Values.Any(x => x.ComercioId == r.ComercioId && x.Datos.EsCuentaPrincipal)) MarcarPrincipal(cuenta);
         return new CrearCuentaBancariaResponse { Resultado = true };
     });
 
-    public override Task<ActualizarCuentaBancariaResponse> ActualizarCuentaBancaria(ActualizarCuentaBancariaRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarCuentaBancariaResponse> ActualizarCuentaBancaria(ActualizarCuentaBancariaRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var cuenta = Cuenta(r.CuentaBancariaId, r.ComercioId);
         cuenta.Datos.AliasCuentaBancaria = r.AliasCuentaBancaria;
@@ -74,19 +74,19 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         return new ActualizarCuentaBancariaResponse { Resultado = true };
     });
 
-    public override Task<EliminarCuentaBancariaResponse> EliminarCuentaBancaria(EliminarCuentaBancariaRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<EliminarCuentaBancariaResponse> EliminarCuentaBancaria(EliminarCuentaBancariaRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        a.Cuentas.Remove(Cuenta(r.CuentaBancariaId, r.ComercioId).Datos.Id);
+        almacen.Cuentas.Remove(Cuenta(r.CuentaBancariaId, r.ComercioId).Datos.Id);
         return new EliminarCuentaBancariaResponse { Resultado = true };
     });
 
     public override Task<ObtenerCuentaBancariaResponse> ObtenerCuentaBancariaPorId(ObtenerCuentaBancariaPorIdRequest r, ServerCallContext c) =>
-        a.Responder(() => Cuenta(r.CuentaBancariaId, r.ComercioId).Datos.Clone());
+        almacen.Responder(() => Cuenta(r.CuentaBancariaId, r.ComercioId).Datos.Clone());
 
     public override Task<ObtenerCuentasBancariasResponse> ObtenerCuentasBancarias(ObtenerCuentasBancariasRequest r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerCuentasBancariasResponse
+        almacen.Responder(() => new ObtenerCuentasBancariasResponse
         {
-            Cuentas = { a.Cuentas.Values.Where(x => x.ComercioId == r.ComercioId).Select(x => x.Datos.Clone()) }
+            Cuentas = { almacen.Cuentas.Values.Where(x => x.ComercioId == r.ComercioId).Select(x => x.Datos.Clone()) }
         });
 
     // Sucursales
@@ -99,14 +99,14 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         s.SucursalIdExterno = r.SucursalIdExterno;
         s.Horario.Clear();
         s.Horario.Add(r.Horario.Select(Convertir<HorarioResponse>));
-        s.CuentaPago = a.Cuentas.TryGetValue(r.CuentaPagoId, out var cuenta) && cuenta.ComercioId == comercioId
+        s.CuentaPago = almacen.Cuentas.TryGetValue(r.CuentaPagoId, out var cuenta) && cuenta.ComercioId == comercioId
             ? new SucursalResponse.Types.CuentaPagoResponse
             {
                 Id = cuenta.Datos.Id, NombreCuentaBancaria = cuenta.Datos.NombreCuentaBancaria, NombreEntidadBancaria = cuenta.Datos.NombreEntidadBancaria,
                 NumeroCuentaBancaria = cuenta.Datos.NumeroCuentaBancaria, RutaEntidadBancaria = cuenta.Datos.RutaEntidadBancaria
             }
             : null;
-        s.Supervisor = a.Empleados.TryGetValue(r.SupervisorId, out var e) && e.Datos.ComercioId == comercioId
+        s.Supervisor = almacen.Empleados.TryGetValue(r.SupervisorId, out var e) && e.Datos.ComercioId == comercioId
             ? new SucursalResponse.Types.SupervisorResponse
             {
                 Id = e.Id, Nombres = e.Datos.Nombres, Apellidos = e.Datos.Apellidos,
@@ -115,9 +115,9 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
             : null;
     }
 
-    public override Task<CrearSucursalResponse> CrearSucursal(CrearSucursalRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearSucursalResponse> CrearSucursal(CrearSucursalRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        a.Comercio(r.ComercioId);
+        almacen.Comercio(r.ComercioId);
         var sucursal = new Sucursal(r.ComercioId, new SucursalResponse { Id = NuevoId(), Estado = "Activa" });
         LlenarSucursal(sucursal.Datos, r.ComercioId, new ActualizarSucursalRequest
         {
@@ -125,11 +125,11 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
             Linea1 = r.Linea1, Linea2 = r.Linea2, Provincia = r.Provincia, Ciudad = r.Ciudad, Pais = r.Pais, CodigoZip = r.CodigoZip,
             SucursalIdExterno = r.SucursalIdExterno, CuentaPagoId = r.CuentaPagoId, SupervisorId = r.SupervisorId, Horario = { r.Horario }
         });
-        a.Sucursales[sucursal.Datos.Id] = sucursal;
+        almacen.Sucursales[sucursal.Datos.Id] = sucursal;
         return new CrearSucursalResponse { Id = sucursal.Datos.Id, Estado = sucursal.Datos.Estado };
     });
 
-    public override Task<ActualizarSucursalResponse> ActualizarSucursal(ActualizarSucursalRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarSucursalResponse> ActualizarSucursal(ActualizarSucursalRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var sucursal = SucursalPorId(r.SucursalId);
         LlenarSucursal(sucursal.Datos, sucursal.ComercioId, r);
@@ -137,29 +137,29 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<DesactivarSucursalResponse> DesactivarSucursal(DesactivarSucursalRequest r, ServerCallContext c) =>
-        a.Responder(() => new DesactivarSucursalResponse { EstadoSucursal = SucursalPorId(r.SucursalId).Datos.Estado = "Inactiva" });
+        almacen.Responder(() => new DesactivarSucursalResponse { EstadoSucursal = SucursalPorId(r.SucursalId).Datos.Estado = "Inactiva" });
 
     public override Task<ReactivarSucursalResponse> ReactivarSucursal(ReactivarSucursalRequest r, ServerCallContext c) =>
-        a.Responder(() => new ReactivarSucursalResponse { EstadoSucursal = SucursalPorId(r.SucursalId).Datos.Estado = "Activa" });
+        almacen.Responder(() => new ReactivarSucursalResponse { EstadoSucursal = SucursalPorId(r.SucursalId).Datos.Estado = "Activa" });
 
     public override Task<EliminarSucursalResponse> EliminarSucursal(EliminarSucursalRequest r, ServerCallContext c) =>
-        a.Responder(() => new EliminarSucursalResponse { Resultado = a.Sucursales.Remove(SucursalPorId(r.SucursalId).Datos.Id) });
+        almacen.Responder(() => new EliminarSucursalResponse { Resultado = almacen.Sucursales.Remove(SucursalPorId(r.SucursalId).Datos.Id) });
 
     public override Task<ObtenerSucursalResponse> ObtenerSucursalPorId(ObtenerSucursalPorIdRequest r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerSucursalResponse { Resultado = SucursalPorId(r.SucursalId).Datos.Clone() });
+        almacen.Responder(() => new ObtenerSucursalResponse { Resultado = SucursalPorId(r.SucursalId).Datos.Clone() });
 
     private ObtenerSucursalesResponse Sucursales(string comercioId, int offset, int limit)
     {
-        a.Comercio(comercioId);
-        var lista = a.Sucursales.Values.Where(s => s.ComercioId == comercioId).Select(s => s.Datos).ToList();
+        almacen.Comercio(comercioId);
+        var lista = almacen.Sucursales.Values.Where(s => s.ComercioId == comercioId).Select(s => s.Datos).ToList();
         return new ObtenerSucursalesResponse { TotalSucursales = lista.Count, Resultado = { Paginar(lista, offset, limit).Select(s => s.Clone()) } };
     }
 
     public override Task<ObtenerSucursalesResponse> ObtenerSucursales(ObtenerSucursalesRequest r, ServerCallContext c) =>
-        a.Responder(() => Sucursales(r.ComercioId, r.Offset, r.Limit));
+        almacen.Responder(() => Sucursales(r.ComercioId, r.Offset, r.Limit));
 
     public override Task<ObtenerSucursalesResponse> ObtenerSucursalesComercio(ObtenerSucursalesComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => Sucursales(r.ComercioId, r.Offset, r.Limit));
+        almacen.Responder(() => Sucursales(r.ComercioId, r.Offset, r.Limit));
 
     // Dispositivos: PorValidar al crearse, Activo al validarse, Inactivo al desactivarse.
     private ObtenerDispositivoResponse NuevoDispositivo(string sucursalId, string nombre, string estado)
@@ -168,9 +168,9 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         var dispositivo = new ObtenerDispositivoResponse
         {
             Id = NuevoId(), Nombre = nombre, EstadoDispositivo = estado, SucursalId = sucursalId, SucursalNombre = sucursal.Datos.Nombre,
-            ComercioId = sucursal.ComercioId, NombreComercio = a.Comercio(sucursal.ComercioId).Comercio.NombreComercial ?? ""
+            ComercioId = sucursal.ComercioId, NombreComercio = almacen.Comercio(sucursal.ComercioId).Comercio.NombreComercial ?? ""
         };
-        a.Dispositivos[dispositivo.Id] = dispositivo;
+        almacen.Dispositivos[dispositivo.Id] = dispositivo;
         return dispositivo;
     }
 
@@ -181,7 +181,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         dispositivo.SucursalNombre = sucursal.Datos.Nombre;
     }
 
-    public override Task<CrearDispositivoResponse> CrearDispositivo(CrearDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearDispositivoResponse> CrearDispositivo(CrearDispositivoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var d = NuevoDispositivo(r.SucursalId, r.NombreDispositivo, "PorValidar");
         d.Identificador = r.Identificador;
@@ -194,7 +194,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         };
     });
 
-    public override Task<CrearDispositivoDesdeAdministradorResponse> CrearDispositivoDesdeAdministrador(CrearDispositivoDesdeAdministradorRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearDispositivoDesdeAdministradorResponse> CrearDispositivoDesdeAdministrador(CrearDispositivoDesdeAdministradorRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         Empleado(r.EmpleadoId, SucursalPorId(r.SucursalId).ComercioId);
         var d = NuevoDispositivo(r.SucursalId, r.NombreAdministrador, "Activo");
@@ -202,7 +202,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         return new CrearDispositivoDesdeAdministradorResponse { Resultado = true };
     });
 
-    public override Task<ActualizarDispositivoResponse> ActualizarDispositivo(ActualizarDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarDispositivoResponse> ActualizarDispositivo(ActualizarDispositivoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var d = Dispositivo(r.DispositivoId);
         CambiarSucursal(d, r.SucursalId);
@@ -211,34 +211,34 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         return new ActualizarDispositivoResponse { Id = d.Id, EstadoDispositivo = d.EstadoDispositivo, Nombre = d.Nombre, Descripcion = d.Descripcion };
     });
 
-    public override Task<VincularDispositivoSucursalResponse> VincularDispositivoSucursal(VincularDispositivoSucursalRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<VincularDispositivoSucursalResponse> VincularDispositivoSucursal(VincularDispositivoSucursalRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         CambiarSucursal(Dispositivo(r.DispositivoId), r.SucursalId);
         return new VincularDispositivoSucursalResponse { Resultado = true };
     });
 
     public override Task<DesactivarDispositivoResponse> DesactivarDispositivo(DesactivarDispositivoRequest r, ServerCallContext c) =>
-        a.Responder(() => new DesactivarDispositivoResponse { EstadoDispositivo = Dispositivo(r.DispositivoId).EstadoDispositivo = "Inactivo" });
+        almacen.Responder(() => new DesactivarDispositivoResponse { EstadoDispositivo = Dispositivo(r.DispositivoId).EstadoDispositivo = "Inactivo" });
 
     public override Task<ReactivarDispositivoResponse> ReactivarDispositivo(ReactivarDispositivoRequest r, ServerCallContext c) =>
-        a.Responder(() => new ReactivarDispositivoResponse { EstadoDispositivo = Dispositivo(r.DispositivoId).EstadoDispositivo = "Activo" });
+        almacen.Responder(() => new ReactivarDispositivoResponse { EstadoDispositivo = Dispositivo(r.DispositivoId).EstadoDispositivo = "Activo" });
 
-    public override Task<EliminarDispositivoResponse> EliminarDispositivo(EliminarDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<EliminarDispositivoResponse> EliminarDispositivo(EliminarDispositivoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        a.Dispositivos.Remove(Dispositivo(r.DispositivoId).Id);
+        almacen.Dispositivos.Remove(Dispositivo(r.DispositivoId).Id);
         return new EliminarDispositivoResponse { EstadoDispositivo = "Eliminado" };
     });
 
     public override Task<ObtenerDispositivoResponse> ObtenerDispositivo(ObtenerDispositivoRequest r, ServerCallContext c) =>
-        a.Responder(() => Dispositivo(r.DispositivoId).Clone());
+        almacen.Responder(() => Dispositivo(r.DispositivoId).Clone());
 
     public override Task<ObtenerDispositivoPorIdResponse> ObtenerDispositivoPorId(ObtenerDispositivoPorIdRequest r, ServerCallContext c) =>
-        a.Responder(() => Convertir<ObtenerDispositivoPorIdResponse>(Dispositivo(r.DispositivoId)));
+        almacen.Responder(() => Convertir<ObtenerDispositivoPorIdResponse>(Dispositivo(r.DispositivoId)));
 
     private ObtenerDispositivosResponse Dispositivos(string comercioId, string? sucursalId, int offset, int limit)
     {
-        a.Comercio(comercioId);
-        var lista = a.Dispositivos.Values.Where(d => d.ComercioId == comercioId && (sucursalId == null || d.SucursalId == sucursalId)).ToList();
+        almacen.Comercio(comercioId);
+        var lista = almacen.Dispositivos.Values.Where(d => d.ComercioId == comercioId && (sucursalId == null || d.SucursalId == sucursalId)).ToList();
         return new ObtenerDispositivosResponse
         {
             TotalRegistros = lista.Count,
@@ -247,17 +247,17 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     }
 
     public override Task<ObtenerDispositivosResponse> ObtenerDispositivos(ObtenerDispositivosRequest r, ServerCallContext c) =>
-        a.Responder(() => Dispositivos(r.ComercioId, null, r.Offset, r.Limit));
+        almacen.Responder(() => Dispositivos(r.ComercioId, null, r.Offset, r.Limit));
 
     public override Task<ObtenerDispositivosResponse> ObtenerDispositivosComercio(ObtenerDispositivosComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => Dispositivos(r.ComercioId, null, r.Offset, r.Limit));
+        almacen.Responder(() => Dispositivos(r.ComercioId, null, r.Offset, r.Limit));
 
     public override Task<ObtenerDispositivosResponse> ObtenerDispositivosPorSucursal(ObtenerDispositivosPorSucursalRequest r, ServerCallContext c) =>
-        a.Responder(() => Dispositivos(r.ComercioId, SucursalPorId(r.SucursalId).Datos.Id, r.Offset, r.Limit));
+        almacen.Responder(() => Dispositivos(r.ComercioId, SucursalPorId(r.SucursalId).Datos.Id, r.Offset, r.Limit));
 
-    public override Task<ObtenerDispositivoPorComercioResponse> ObtenerDispositivoPorComercio(ObtenerDispositivoPorComercioRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerDispositivoPorComercioResponse> ObtenerDispositivoPorComercio(ObtenerDispositivoPorComercioRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var d = a.Dispositivos.Values.FirstOrDefault(x => x.ComercioId == r.ComercioId && x.EstadoDispositivo == "Activo") ?? throw NoEncontrado("Dispositivo del comercio", r.ComercioId);
+        var d = almacen.Dispositivos.Values.FirstOrDefault(x => x.ComercioId == r.ComercioId && x.EstadoDispositivo == "Activo") ?? throw NoEncontrado("Dispositivo del comercio", r.ComercioId);
         return new ObtenerDispositivoPorComercioResponse
         {
             DispositivoId = d.Id, Nombre = d.Nombre,
@@ -266,7 +266,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         };
     });
 
-    public override Task<SolicitarCodigoValidacionDispositivoResponse> SolicitarCodigoValidacionDispositivo(SolicitarCodigoValidacionDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<SolicitarCodigoValidacionDispositivoResponse> SolicitarCodigoValidacionDispositivo(SolicitarCodigoValidacionDispositivoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var d = Dispositivo(r.DispositivoId);
         d.EstadoDispositivo = "PorValidar";
@@ -276,7 +276,7 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         };
     });
 
-    public override Task<ValidarDispositivoResponse> ValidarDispositivo(ValidarDispositivoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ValidarDispositivoResponse> ValidarDispositivo(ValidarDispositivoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var d = Dispositivo(r.DispositivoId);
         if (d.ComercioId != r.ComercioId) throw NoEncontrado("Dispositivo", r.DispositivoId);
@@ -284,13 +284,13 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
         return new ValidarDispositivoResponse { DispositivoId = d.Id };
     });
 
-    public override Task<ValidarDispositivoPuedeRecaudarResponse> ValidarDispositivoPuedeRecaudar(ValidarDispositivoPuedeRecaudarRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ValidarDispositivoPuedeRecaudarResponse> ValidarDispositivoPuedeRecaudar(ValidarDispositivoPuedeRecaudarRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var d = Dispositivo(r.DispositivoId);
         var e = Empleado(r.EmpleadoId, d.ComercioId);
-        if (d.EstadoDispositivo != "Activo" || e.Estado != "Activo" || a.Rol(e.Datos.Rol)?.Caja != true)
+        if (d.EstadoDispositivo != "Activo" || e.Estado != "Activo" || almacen.Rol(e.Datos.Rol)?.Caja != true)
             throw new RpcException(new Status(StatusCode.FailedPrecondition, "El dispositivo o el empleado no puede recaudar"));
-        var comercio = a.Comercio(d.ComercioId).Comercio;
+        var comercio = almacen.Comercio(d.ComercioId).Comercio;
         return new ValidarDispositivoPuedeRecaudarResponse
         {
             EmpleadoId = e.Id, EmpleadoNombre = $"{e.Datos.Nombres} {e.Datos.Apellidos}", EmpleadoNumeroCelular = e.Datos.NumeroCelular,
@@ -302,34 +302,34 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     // Empleados: Activo al crearse; Suspendido, Desvinculado o de nuevo Activo según la llamada.
-    public override Task<CrearNuevoEmpleadoResponse> CrearNuevoEmpleado(CrearNuevoEmpleadoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearNuevoEmpleadoResponse> CrearNuevoEmpleado(CrearNuevoEmpleadoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        a.Comercio(r.ComercioId);
+        almacen.Comercio(r.ComercioId);
         var e = new Empleado(NuevoId(), r.Clone());
-        a.Empleados[e.Id] = e;
+        almacen.Empleados[e.Id] = e;
         return new CrearNuevoEmpleadoResponse { Resultado = true };
     });
 
-    public override Task<ActualizarRolEmpleadoResponse> ActualizarRolEmpleado(ActualizarRolEmpleadoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarRolEmpleadoResponse> ActualizarRolEmpleado(ActualizarRolEmpleadoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        if (a.Rol(r.NombreRol) == null) throw NoEncontrado("Rol", r.NombreRol);
+        if (almacen.Rol(r.NombreRol) == null) throw NoEncontrado("Rol", r.NombreRol);
         Empleado(r.EmpleadoId, r.ComercioId).Datos.Rol = r.NombreRol;
         return new ActualizarRolEmpleadoResponse { Resultado = true };
     });
 
     public override Task<SuspenderEmpleadoResponse> SuspenderEmpleado(SuspenderEmpleadoRequest r, ServerCallContext c) =>
-        a.Responder(() => new SuspenderEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Suspendido") != "" });
+        almacen.Responder(() => new SuspenderEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Suspendido") != "" });
 
     public override Task<ReactivarEmpleadoResponse> ReactivarEmpleado(ReactivarEmpleadoRequest r, ServerCallContext c) =>
-        a.Responder(() => new ReactivarEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Activo") != "" });
+        almacen.Responder(() => new ReactivarEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Activo") != "" });
 
     public override Task<DesvincularEmpleadoResponse> DesvincularEmpleado(DesvincularEmpleadoRequest r, ServerCallContext c) =>
-        a.Responder(() => new DesvincularEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Desvinculado") != "" });
+        almacen.Responder(() => new DesvincularEmpleadoResponse { Resultado = (Empleado(r.EmpleadoId, r.ComercioId).Estado = "Desvinculado") != "" });
 
     private ObtenerEmpleadosResponse Empleados(string comercioId, int offset, int limit)
     {
-        a.Comercio(comercioId);
-        var lista = a.Empleados.Values.Where(e => e.Datos.ComercioId == comercioId).ToList();
+        almacen.Comercio(comercioId);
+        var lista = almacen.Empleados.Values.Where(e => e.Datos.ComercioId == comercioId).ToList();
         return new ObtenerEmpleadosResponse
         {
             Total = lista.Count,
@@ -345,14 +345,14 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     }
 
     public override Task<ObtenerEmpleadosResponse> ObtenerEmpleados(ObtenerEmpleadosRequest r, ServerCallContext c) =>
-        a.Responder(() => Empleados(r.ComercioId, r.Offset, r.Limit));
+        almacen.Responder(() => Empleados(r.ComercioId, r.Offset, r.Limit));
 
     public override Task<ObtenerEmpleadosResponse> ObtenerEmpleadosComercio(ObtenerEmpleadosComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => Empleados(r.ComercioId, r.Offset, r.Limit));
+        almacen.Responder(() => Empleados(r.ComercioId, r.Offset, r.Limit));
 
-    public override Task<BuscarEmpleadosResponse> BuscarEmpleados(BuscarEmpleadosRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<BuscarEmpleadosResponse> BuscarEmpleados(BuscarEmpleadosRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var lista = a.Empleados.Values.Where(e => e.Datos.ComercioId == r.ComercioId && CumpleFiltros(e.Datos, r.Filtros));
+        var lista = almacen.Empleados.Values.Where(e => e.Datos.ComercioId == r.ComercioId && CumpleFiltros(e.Datos, r.Filtros));
         return new BuscarEmpleadosResponse
         {
             Empleados =
@@ -367,29 +367,29 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerPermisosEmpleadoResponse> ObtenerPermisosEmpleado(ObtenerPermisosEmpleadoRequest r, ServerCallContext c) =>
-        a.Responder(() => a.Permisos(Empleado(r.EmpleadoId, r.ComercioId)));
+        almacen.Responder(() => almacen.Permisos(Empleado(r.EmpleadoId, r.ComercioId)));
 
     public override Task<ObtenerRolesDeEmpleadoResponse> ObtenerRolesDeEmpleado(Empty r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerRolesDeEmpleadoResponse { Roles = { a.Semilla.Roles } });
+        almacen.Responder(() => new ObtenerRolesDeEmpleadoResponse { Roles = { almacen.Semilla.Roles } });
 
-    public override Task<ObtenerEmpleadoValidoParaCrearReferidoResponse> ObtenerEmpleadoValidoParaCrearReferido(ObtenerEmpleadoValidoParaCrearReferidoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerEmpleadoValidoParaCrearReferidoResponse> ObtenerEmpleadoValidoParaCrearReferido(ObtenerEmpleadoValidoParaCrearReferidoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var e = Empleado(r.EmpleadoId, r.ComercioId);
-        var valido = e.Estado == "Activo" && a.Rol(e.Datos.Rol)?.Invitar == true;
+        var valido = e.Estado == "Activo" && almacen.Rol(e.Datos.Rol)?.Invitar == true;
         return new ObtenerEmpleadoValidoParaCrearReferidoResponse { Resultado = valido ? "Valido" : "NoValido" };
     });
 
-    public override Task<ObtenerEmpleadoParaRecaudoResponse> ObtenerEmpleadoParaRecaudo(ObtenerEmpleadoParaRecaudoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerEmpleadoParaRecaudoResponse> ObtenerEmpleadoParaRecaudo(ObtenerEmpleadoParaRecaudoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var e = a.Empleados.Values.FirstOrDefault(x => x.Datos.ComercioId == r.ComercioId && x.Estado == "Activo" && a.Rol(x.Datos.Rol)?.Caja == true)
+        var e = almacen.Empleados.Values.FirstOrDefault(x => x.Datos.ComercioId == r.ComercioId && x.Estado == "Activo" && almacen.Rol(x.Datos.Rol)?.Caja == true)
             ?? throw NoEncontrado("Empleado para recaudo del comercio", r.ComercioId);
         return new ObtenerEmpleadoParaRecaudoResponse { EmpleadoId = e.Id, NombreCompleto = $"{e.Datos.Nombres} {e.Datos.Apellidos}", NumeroCelular = e.Datos.NumeroCelular };
     });
 
     // Datos del comercio que vienen de la semilla.
-    public override Task<BuscarComerciosResponse> BuscarComercios(BuscarComerciosRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<BuscarComerciosResponse> BuscarComercios(BuscarComerciosRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var lista = a.Comercios.Values.Select(x => x.Comercio).Where(x => CumpleFiltros(x, r.Filtros));
+        var lista = almacen.Comercios.Values.Select(x => x.Comercio).Where(x => CumpleFiltros(x, r.Filtros));
         return new BuscarComerciosResponse
         {
             Comercios =
@@ -403,11 +403,11 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerParametrosRiesgosResponse> ObtenerParametrosRiesgos(ObtenerParametrosRiesgosRequest r, ServerCallContext c) =>
-        a.Responder(() => a.Comercio(r.ComercioId).ParametrosRiesgos.Clone());
+        almacen.Responder(() => almacen.Comercio(r.ComercioId).ParametrosRiesgos.Clone());
 
-    public override Task<ActualizarParametrosRiesgosResponse> ActualizarParametrosRiesgos(ActualizarParametrosRiesgosRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarParametrosRiesgosResponse> ActualizarParametrosRiesgos(ActualizarParametrosRiesgosRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var p = a.Comercio(r.ComercioId).ParametrosRiesgos;
+        var p = almacen.Comercio(r.ComercioId).ParametrosRiesgos;
         p.MaximoPeriodosMoraRecuperacionRecaudos = r.MaximoPeriodosMoraRecuperacionRecaudos;
         p.MaximoPorcentajeIcv90 = r.MaximoPorcentajeIcv90;
         p.MaximoPorcentajeFraudes = r.MaximoPorcentajeFraudes;
@@ -418,20 +418,20 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerRepresentanteResponse> ObtenerRepresentanteLegal(ObtenerRepresentanteRequest r, ServerCallContext c) =>
-        a.Responder(() => a.Comercio(r.ComercioId).RepresentanteLegal.Clone());
+        almacen.Responder(() => almacen.Comercio(r.ComercioId).RepresentanteLegal.Clone());
 
     public override Task<ObtenerRepresentanteResponse> ObtenerRepresentanteComercio(ObtenerRepresentanteRequest r, ServerCallContext c) =>
-        a.Responder(() => a.Comercio(r.ComercioId).RepresentanteComercio.Clone());
+        almacen.Responder(() => almacen.Comercio(r.ComercioId).RepresentanteComercio.Clone());
 
     public override Task<ObtenerComercioConfiguracionDefectoResponse> ObtenerComercioConfiguracionDefecto(Empty r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerComercioConfiguracionDefectoResponse { TipoCredito = a.Semilla.ConfiguracionDefecto.Clone() });
+        almacen.Responder(() => new ObtenerComercioConfiguracionDefectoResponse { TipoCredito = almacen.Semilla.ConfiguracionDefecto.Clone() });
 
     public override Task<ObtenerTiposCreditoResponse> ObtenerTiposCredito(ObtenerTiposCreditoRequest r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerTiposCreditoResponse { TiposCredito = { a.Comercio(r.ComercioId).TiposCredito.Select(t => t.Clone()) } });
+        almacen.Responder(() => new ObtenerTiposCreditoResponse { TiposCredito = { almacen.Comercio(r.ComercioId).TiposCredito.Select(t => t.Clone()) } });
 
-    public override Task<ActualizarTipoCreditoResponse> ActualizarTipoCredito(ActualizarTipoCreditoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarTipoCreditoResponse> ActualizarTipoCredito(ActualizarTipoCreditoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var t = a.Comercio(r.ComercioId).TiposCredito.FirstOrDefault(x => x.Id == r.TipoCreditoId) ?? throw NoEncontrado("Tipo de crédito", r.TipoCreditoId);
+        var t = almacen.Comercio(r.ComercioId).TiposCredito.FirstOrDefault(x => x.Id == r.TipoCreditoId) ?? throw NoEncontrado("Tipo de crédito", r.TipoCreditoId);
         t.ValorMinimo = r.ValorMinimo;
         t.ValorMaximo = r.ValorMaximo;
         t.Tasa = r.Tasa;
@@ -444,20 +444,20 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerTipoConsignacionResponse> ObtenerTipoConsignacion(ObtenerTipoConsignacionRequest r, ServerCallContext c) =>
-        a.Responder(() => a.Comercio(r.ComercioId).TipoConsignacion.Clone());
+        almacen.Responder(() => almacen.Comercio(r.ComercioId).TipoConsignacion.Clone());
 
-    public override Task<ActualizarTipoConsignacionResponse> ActualizarTipoConsignacion(ActualizarTipoConsignacionRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarTipoConsignacionResponse> ActualizarTipoConsignacion(ActualizarTipoConsignacionRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var t = a.Comercio(r.ComercioId).TipoConsignacion;
+        var t = almacen.Comercio(r.ComercioId).TipoConsignacion;
         t.TipoConsignacion = r.TipoConsignacion;
         t.FrecuenciaConsignacion = r.FrecuenciaConsignacion;
         return new ActualizarTipoConsignacionResponse { Resultado = true };
     });
 
     // Directorio
-    public override Task<ObtenerComerciosDirectorioResponse> ObtenerComerciosDirectorio(ObtenerComerciosDirectorioRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerComerciosDirectorioResponse> ObtenerComerciosDirectorio(ObtenerComerciosDirectorioRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var lista = a.Semilla.Directorio.Select(d => d.Comercio)
+        var lista = almacen.Semilla.Directorio.Select(d => d.Comercio)
             .Where(x => x.Nombre.Contains(r.FiltroNombre, StringComparison.OrdinalIgnoreCase))
             .Where(x => r.CategoriasIds.Count == 0 || x.Categorias.Any(cat => r.CategoriasIds.Contains(cat.Id)))
             .Where(x => !r.SoloConPromocion || x.TienePromocionActiva).ToList();
@@ -472,5 +472,5 @@ public class AdministracionServicio(Almacen a) : ServicioAdministracion.Servicio
     });
 
     public override Task<ObtenerComercioDirectorioDetalleResponse> ObtenerComercioDirectorioDetalle(ObtenerComercioDirectorioDetalleRequest r, ServerCallContext c) =>
-        a.Responder(() => (a.Semilla.Directorio.FirstOrDefault(d => d.Comercio.Id == r.Id) ?? throw NoEncontrado("Comercio del directorio", r.Id.ToString())).Clone());
+        almacen.Responder(() => (almacen.Semilla.Directorio.FirstOrDefault(d => d.Comercio.Id == r.Id) ?? throw NoEncontrado("Comercio del directorio", r.Id.ToString())).Clone());
 }

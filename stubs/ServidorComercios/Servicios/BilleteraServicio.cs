@@ -5,14 +5,14 @@ using static ServidorComercios.Almacen;
 
 namespace ServidorComercios.Servicios;
 
-public class BilleteraServicio(Almacen a) : ServicioBilletera.ServicioBilleteraBase
+public class BilleteraServicio(Almacen almacen) : ServicioBilletera.ServicioBilleteraBase
 {
     /// <summary>
     /// El saldo es la suma de todos los movimientos; la página los trae del más reciente al más antiguo.
     /// </summary>
-    public override Task<ObtenerBilleteraResponse> ObtenerBilletera(ObtenerBilleteraRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerBilleteraResponse> ObtenerBilletera(ObtenerBilleteraRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var movimientos = a.Comercio(r.ComercioId).MovimientosBilletera.OrderByDescending(m => Fecha(m.Fecha)).ToList();
+        var movimientos = almacen.Comercio(r.ComercioId).MovimientosBilletera.OrderByDescending(m => Fecha(m.Fecha)).ToList();
         return new ObtenerBilleteraResponse
         {
             Saldo = movimientos.Sum(m => m.Monto), Total = movimientos.Count, Movimientos = { Paginar(movimientos, r.Offset, r.Limit).Select(m => m.Clone()) }
@@ -20,17 +20,17 @@ public class BilleteraServicio(Almacen a) : ServicioBilletera.ServicioBilleteraB
     });
 
     public override Task<ObtenerTarjetaResponse> ObtenerTarjeta(ObtenerTarjetaRequest r, ServerCallContext c) =>
-        a.Responder(() => (a.Comercio(r.ComercioId).Tarjeta ?? throw NoEncontrado("Tarjeta del comercio", r.ComercioId)).Clone());
+        almacen.Responder(() => (almacen.Comercio(r.ComercioId).Tarjeta ?? throw NoEncontrado("Tarjeta del comercio", r.ComercioId)).Clone());
 
     public override Task<ObtenerTarjetaInfoResponse> ObtenerTarjetaInfo(ObtenerTarjetaInfoRequest r, ServerCallContext c) =>
-        a.Responder(() => (a.Comercio(r.ComercioId).TarjetaInfo ?? throw NoEncontrado("Tarjeta del comercio", r.ComercioId)).Clone());
+        almacen.Responder(() => (almacen.Comercio(r.ComercioId).TarjetaInfo ?? throw NoEncontrado("Tarjeta del comercio", r.ComercioId)).Clone());
 
     /// <summary>
     /// La tarjeta solicitada pasa a ser la del comercio, en estado Solicitada.
     /// </summary>
-    public override Task<SolicitarNuevaTarjetaResponse> SolicitarNuevaTarjeta(SolicitarNuevaTarjetaRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<SolicitarNuevaTarjetaResponse> SolicitarNuevaTarjeta(SolicitarNuevaTarjetaRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var comercio = a.Comercio(r.ComercioId);
+        var comercio = almacen.Comercio(r.ComercioId);
         comercio.Tarjeta = new ObtenerTarjetaResponse { Id = NuevoId(), Estado = "Solicitada" };
         return new SolicitarNuevaTarjetaResponse { Id = comercio.Tarjeta.Id, Estado = comercio.Tarjeta.Estado };
     });

@@ -8,18 +8,18 @@ using static ServidorComercios.Almacen;
 
 namespace ServidorComercios.Servicios;
 
-public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnrolamientoBase
+public class EnrolamientoServicio(Almacen almacen) : ServicioEnrolamiento.ServicioEnrolamientoBase
 {
     private static readonly string[] EstadosEnRevision = ["EnviadoARevision", "EnRevisionValvidor"];
 
-    private Prospecto Prospecto(string id) => Buscar(a.Prospectos, id, "Prospecto");
+    private Prospecto Prospecto(string id) => Buscar(almacen.Prospectos, id, "Prospecto");
 
     private static string Codigo() => Random.Shared.Next(100000, 1000000).ToString();
 
     private static RpcException EstadoInvalido(Prospecto p, string accion) =>
         new(new Status(StatusCode.FailedPrecondition, $"No se puede {accion} un prospecto en estado {p.Estado}"));
 
-    private IEnumerable<DocumentoSemilla> DocumentosDelTipo(Prospecto p) => a.Semilla.Documentos.Where(d => d.TipoProspecto == p.Datos.TipoProspecto);
+    private IEnumerable<DocumentoSemilla> DocumentosDelTipo(Prospecto p) => almacen.Semilla.Documentos.Where(d => d.TipoProspecto == p.Datos.TipoProspecto);
 
     private NuevoProspectoResponse Nuevo(NuevoProspectoRequest r, string estado, string? codigo)
     {
@@ -28,25 +28,25 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
             Id = NuevoId(), TipoProspecto = "NoDefinido", EstadoProspecto = estado, CodigoVerificacion = codigo,
             RepresentanteComercioCorreoElectronico = r.CorreoElectronico, RepresentanteComercioNumeroCelular = r.NumeroCelular
         }, r.Clone());
-        a.Prospectos[p.Datos.Id] = p;
+        almacen.Prospectos[p.Datos.Id] = p;
         return new NuevoProspectoResponse { Id = p.Datos.Id, Estado = estado, CodigoVerificacion = codigo };
     }
 
     public override Task<NuevoProspectoResponse> NuevoProspecto(NuevoProspectoRequest r, ServerCallContext c) =>
-        a.Responder(() => Nuevo(r, "ValidacionCorreoPendiente", Codigo()));
+        almacen.Responder(() => Nuevo(r, "ValidacionCorreoPendiente", Codigo()));
 
     public override Task<NuevoProspectoResponse> NuevoProspectoSinValidacionEmail(NuevoProspectoRequest r, ServerCallContext c) =>
-        a.Responder(() => Nuevo(r, "CorreoValidado", null));
+        almacen.Responder(() => Nuevo(r, "CorreoValidado", null));
 
-    public override Task<VerificarCorreoElectronicoResponse> VerificarCorreoElectronico(VerificarCorreoElectronicoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<VerificarCorreoElectronicoResponse> VerificarCorreoElectronico(VerificarCorreoElectronicoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var p = a.Prospectos.Values.FirstOrDefault(x => x.Estado == "ValidacionCorreoPendiente" && x.Datos.CodigoVerificacion == r.CodigoVerificacion)
+        var p = almacen.Prospectos.Values.FirstOrDefault(x => x.Estado == "ValidacionCorreoPendiente" && x.Datos.CodigoVerificacion == r.CodigoVerificacion)
             ?? throw new RpcException(new Status(StatusCode.InvalidArgument, "Código de verificación no válido"));
         p.Estado = "CorreoValidado";
         return new VerificarCorreoElectronicoResponse { Estado = p.Estado };
     });
 
-    public override Task<ReenviarCodigoVerificacionResponse> ReenviarCodigoVerificacion(ReenviarCodigoVerificacionRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ReenviarCodigoVerificacionResponse> ReenviarCodigoVerificacion(ReenviarCodigoVerificacionRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoComercioId);
         if (p.Estado != "ValidacionCorreoPendiente") throw EstadoInvalido(p, "reenviar el código de");
@@ -55,12 +55,12 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
     });
 
     public override Task<ReenviarCorreoConfirmacionResponse> ReenviarCorreoConfirmacion(ReenviarCorreoConfirmacionRequest r, ServerCallContext c) =>
-        a.Responder(() => new ReenviarCorreoConfirmacionResponse { Estado = Prospecto(r.ProspectoComercioId).Estado });
+        almacen.Responder(() => new ReenviarCorreoConfirmacionResponse { Estado = Prospecto(r.ProspectoComercioId).Estado });
 
     private ActualizarProspectoComercioResponse ActualizarComercio(string id, string tipo, string razonSocial, string nombreComercial, string ruc, string direccion, string planId)
     {
         var p = Prospecto(id);
-        var plan = a.Semilla.PlanesDePago.FirstOrDefault(x => x.Id == planId) ?? throw NoEncontrado("Plan de pagos", planId);
+        var plan = almacen.Semilla.PlanesDePago.FirstOrDefault(x => x.Id == planId) ?? throw NoEncontrado("Plan de pagos", planId);
         p.Datos.TipoProspecto = tipo;
         p.Datos.RazonSocial = razonSocial;
         p.Datos.NombreComercial = nombreComercial;
@@ -74,10 +74,10 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
     }
 
     public override Task<ActualizarProspectoComercioResponse> ActualizarComercioPersonaJuridica(ActualizarComercioPersonaJuridicaRequest r, ServerCallContext c) =>
-        a.Responder(() => ActualizarComercio(r.ProspectoComercioId, "PersonaJuridica", r.RazonSocial, r.NombreComercial, r.Ruc, r.Direccion, r.PlanDePagosId));
+        almacen.Responder(() => ActualizarComercio(r.ProspectoComercioId, "PersonaJuridica", r.RazonSocial, r.NombreComercial, r.Ruc, r.Direccion, r.PlanDePagosId));
 
     public override Task<ActualizarProspectoComercioResponse> ActualizarComercioPersonaNatural(ActualizarComercioPersonaNaturalRequest r, ServerCallContext c) =>
-        a.Responder(() => ActualizarComercio(r.ProspectoComercioId, "PersonaNatural", "", r.NombreComercial, r.Ruc, r.Direccion, r.PlanDePagosId));
+        almacen.Responder(() => ActualizarComercio(r.ProspectoComercioId, "PersonaNatural", "", r.NombreComercial, r.Ruc, r.Direccion, r.PlanDePagosId));
 
     private DocumentoAgregadoResponse GuardarDocumento(ActualizarDocumentoRequest r, bool existente)
     {
@@ -96,22 +96,22 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
     }
 
     public override Task<DocumentoAgregadoResponse> AgregarDocumento(ActualizarDocumentoRequest r, ServerCallContext c) =>
-        a.Responder(() => GuardarDocumento(r, false));
+        almacen.Responder(() => GuardarDocumento(r, false));
 
     public override Task<DocumentoAgregadoResponse> ActualizarDocumento(ActualizarDocumentoRequest r, ServerCallContext c) =>
-        a.Responder(() => GuardarDocumento(r, true));
+        almacen.Responder(() => GuardarDocumento(r, true));
 
     private bool FaltanDocumentos(Prospecto p) =>
         DocumentosDelTipo(p).Any(d => d.Documento.EsObligatorio && !p.Documentos.ContainsKey(d.Documento.TipoDocumento));
 
-    public override Task<ValidarDocumentosObligatoriosEnviadosResponse> ValidarDocumentosObligatoriosEnviados(ValidarDocumentosObligatoriosEnviadosRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ValidarDocumentosObligatoriosEnviadosResponse> ValidarDocumentosObligatoriosEnviados(ValidarDocumentosObligatoriosEnviadosRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoComercioId);
         if (p.Estado == "TipoDeNegocioRegistrado" && !FaltanDocumentos(p)) p.Estado = "DocumentosIngresados";
         return new ValidarDocumentosObligatoriosEnviadosResponse { Estado = p.Estado };
     });
 
-    public override Task<AgregarRepresentanteLegalResponse> AgregarRepresentanteLegal(AgregarRepresentanteLegalRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<AgregarRepresentanteLegalResponse> AgregarRepresentanteLegal(AgregarRepresentanteLegalRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoComercioId);
         p.RepresentanteLegal = r.Clone();
@@ -122,7 +122,7 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
         return new AgregarRepresentanteLegalResponse { Estado = p.Estado };
     });
 
-    public override Task<ValidarInformacionProspectoResponse> ValidarInformacionProspecto(ValidarInformacionProspectoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ValidarInformacionProspectoResponse> ValidarInformacionProspecto(ValidarInformacionProspectoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoComercioId);
         if (p.RepresentanteLegal != null && p.Datos.TipoProspecto != "NoDefinido" && !FaltanDocumentos(p)) p.Estado = "EnviadoARevision";
@@ -148,13 +148,13 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
     }
 
     public override Task<ProspectoResponse> ObtenerProspecto(ObtenerProspectoRequest r, ServerCallContext c) =>
-        a.Responder(() => Respuesta(Prospecto(r.ProspectoComercioId)));
+        almacen.Responder(() => Respuesta(Prospecto(r.ProspectoComercioId)));
 
     public override Task<ProspectoResponse> ObtenerProspectoPorCorreo(ObtenerProspectoPorCorreoRequest r, ServerCallContext c) =>
-        a.Responder(() => Respuesta(a.Prospectos.Values.FirstOrDefault(p => p.Persona.CorreoElectronico.Equals(r.CorreoElectronico, StringComparison.OrdinalIgnoreCase))
+        almacen.Responder(() => Respuesta(almacen.Prospectos.Values.FirstOrDefault(p => p.Persona.CorreoElectronico.Equals(r.CorreoElectronico, StringComparison.OrdinalIgnoreCase))
             ?? throw NoEncontrado("Prospecto con correo", r.CorreoElectronico)));
 
-    public override Task<ObtenerEstadoProspectoResponse> ObtenerEstadoProspecto(ObtenerEstadoProspectoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerEstadoProspectoResponse> ObtenerEstadoProspecto(ObtenerEstadoProspectoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoComercioId);
         return new ObtenerEstadoProspectoResponse
@@ -204,28 +204,28 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
     }
 
     private IEnumerable<Prospecto> DelUsuario(IEnumerable<string> estados, string usuario) =>
-        a.Prospectos.Values.Where(p => estados.Contains(p.Estado) && (usuario == "" || p.UsuarioValvidor == usuario));
+        almacen.Prospectos.Values.Where(p => estados.Contains(p.Estado) && (usuario == "" || p.UsuarioValvidor == usuario));
 
     public override Task<ProspectosConPaginacionResponse> ObtenerProspectosParaRevisar(ObtenerProspectosParaRevisarRequest r, ServerCallContext c) =>
-        a.Responder(() => Pagina(DelUsuario(EstadosEnRevision, r.UsuarioValvidor), r.Offset, r.Limit));
+        almacen.Responder(() => Pagina(DelUsuario(EstadosEnRevision, r.UsuarioValvidor), r.Offset, r.Limit));
 
     public override Task<ProspectosConPaginacionResponse> ObtenerProspectosParaRevisarContratoEnviadoManualmente(ObtenerProspectosParaRevisarContratoEnviadoManualmenteRequest r, ServerCallContext c) =>
-        a.Responder(() => Pagina(DelUsuario(["ContratoManualEnviado"], r.UsuarioValvidor), r.Offset, r.Limit));
+        almacen.Responder(() => Pagina(DelUsuario(["ContratoManualEnviado"], r.UsuarioValvidor), r.Offset, r.Limit));
 
     public override Task<ProspectosConPaginacionResponse> ObtenerProspectosNoFinalizados(ObtenerProspectosNoFinalizadosRequest r, ServerCallContext c) =>
-        a.Responder(() => Pagina(a.Prospectos.Values.Where(p => p.Estado != "Finalizado"), r.Offset, r.Limit));
+        almacen.Responder(() => Pagina(almacen.Prospectos.Values.Where(p => p.Estado != "Finalizado"), r.Offset, r.Limit));
 
-    public override Task<ProspectosConPaginacionResponse> ObtenerProspectosFiltros(ObtenerProspectosFiltrosRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ProspectosConPaginacionResponse> ObtenerProspectosFiltros(ObtenerProspectosFiltrosRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var lista = a.Prospectos.Values.Where(p => (r.IncluirArchivados || p.Estado != "Archivado") && CumpleFiltros(p.Datos, r.Filtros));
+        var lista = almacen.Prospectos.Values.Where(p => (r.IncluirArchivados || p.Estado != "Archivado") && CumpleFiltros(p.Datos, r.Filtros));
         return Pagina(Ordenar(lista, p => p.Datos, r.SortBy, r.SortOrder), r.Offset, r.Limit);
     });
 
     public override Task<ObtenerPlanesDePagoComercioResponse> ObtenerPlanesDePagoComercio(Empty r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerPlanesDePagoComercioResponse { PlanesDePago = { a.Semilla.PlanesDePago } });
+        almacen.Responder(() => new ObtenerPlanesDePagoComercioResponse { PlanesDePago = { almacen.Semilla.PlanesDePago } });
 
     // Revisión
-    public override Task<ObtenerProspectoParaRevisarResponse> ObtenerProspectoParaRevisar(ObtenerProspectoParaRevisarRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerProspectoParaRevisarResponse> ObtenerProspectoParaRevisar(ObtenerProspectoParaRevisarRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoId);
         if (!EstadosEnRevision.Contains(p.Estado)) throw EstadoInvalido(p, "revisar");
@@ -252,7 +252,7 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
         };
     });
 
-    public override Task<RevisarDocumentosProspectoResponse> RevisarDocumentosProspecto(RevisarDocumentosProspectoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<RevisarDocumentosProspectoResponse> RevisarDocumentosProspecto(RevisarDocumentosProspectoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoComercioId);
         var documento = Buscar(p.Documentos, r.TipoDocumento, "Documento");
@@ -262,7 +262,7 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
         return new RevisarDocumentosProspectoResponse { Resultado = true };
     });
 
-    public override Task<RevisarInformacionProspectoResponse> RevisarInformacionProspecto(RevisarInformacionProspectoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<RevisarInformacionProspectoResponse> RevisarInformacionProspecto(RevisarInformacionProspectoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoComercioId);
         p.Validaciones.RemoveAll(v => v.Seccion == r.SeccionRevision && v.Propiedad == r.Propiedad);
@@ -284,7 +284,7 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
         });
     }
 
-    public override Task<FinalizarRevisionProspectoResponse> FinalizarRevisionProspecto(FinalizarRevisionProspectoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<FinalizarRevisionProspectoResponse> FinalizarRevisionProspecto(FinalizarRevisionProspectoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoId);
         if (!EstadosEnRevision.Contains(p.Estado)) throw EstadoInvalido(p, "finalizar la revisión de");
@@ -296,18 +296,18 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
 
     // Contrato
     public override Task<ReenviarContratoComercioResponse> ReenviarContratoComercio(ReenviarContratoComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => new ReenviarContratoComercioResponse { Resultado = Prospecto(r.ProspectoComercioId).Estado == "ContratoEnviado" });
+        almacen.Responder(() => new ReenviarContratoComercioResponse { Resultado = Prospecto(r.ProspectoComercioId).Estado == "ContratoEnviado" });
 
-    public override Task<ConsultarEstadoFirmaContratoResponse> ConsultarEstadoFirmaContrato(ConsultarEstadoFirmaContratoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ConsultarEstadoFirmaContratoResponse> ConsultarEstadoFirmaContrato(ConsultarEstadoFirmaContratoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoComercioId);
         p.UsuarioValvidor = r.UsuarioValvidor;
         return new ConsultarEstadoFirmaContratoResponse { Estado = p.Estado };
     });
 
-    public override Task<ActualizarResultadoFirmaContratoResponse> ActualizarResultadoFirmaContrato(ActualizarResultadoFirmaContratoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarResultadoFirmaContratoResponse> ActualizarResultadoFirmaContrato(ActualizarResultadoFirmaContratoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var p = a.Prospectos.Values.FirstOrDefault(x => x.Estado == "ContratoEnviado" && x.RepresentanteLegal?.Identificacion == r.Identificacion
+        var p = almacen.Prospectos.Values.FirstOrDefault(x => x.Estado == "ContratoEnviado" && x.RepresentanteLegal?.Identificacion == r.Identificacion
                 && x.RepresentanteLegal.CorreoElectronico.Equals(r.Email, StringComparison.OrdinalIgnoreCase))
             ?? throw NoEncontrado("Contrato enviado a", r.Email);
         p.Estado = r.EstadoFirma == "Firmado" ? "ContratoFirmado" : "RechazadoComercio";
@@ -315,7 +315,7 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
         return new ActualizarResultadoFirmaContratoResponse { ProspectoId = p.Datos.Id, EstadoProspecto = p.Estado };
     });
 
-    public override Task<RechazarContratoProspectoResponse> RechazarContratoProspecto(RechazarContratoProspectoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<RechazarContratoProspectoResponse> RechazarContratoProspecto(RechazarContratoProspectoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoId);
         p.Estado = r.TipoRechazo == "Comercio" ? "RechazadoComercio" : "RechazadoValvidor";
@@ -323,7 +323,7 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
         return new RechazarContratoProspectoResponse { ProspectoId = p.Datos.Id, EstadoProspecto = p.Estado };
     });
 
-    public override Task<FinalizarRevisionProspectoResponse> FinalizarProspectoConContratoManual(FinalizarProspectoConContratoManualRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<FinalizarRevisionProspectoResponse> FinalizarProspectoConContratoManual(FinalizarProspectoConContratoManualRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoId);
         if (p.Estado != "ContratoManualEnviado") throw EstadoInvalido(p, "finalizar con contrato manual");
@@ -332,7 +332,7 @@ public class EnrolamientoServicio(Almacen a) : ServicioEnrolamiento.ServicioEnro
         return new FinalizarRevisionProspectoResponse { Id = p.Datos.Id, Estado = p.Estado };
     });
 
-    public override Task<ArchivarProspectoResponse> ArchivarProspecto(ArchivarProspectoRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ArchivarProspectoResponse> ArchivarProspecto(ArchivarProspectoRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var p = Prospecto(r.ProspectoId);
         Observar(p, r.Motivo, r.UsuarioValvidor);

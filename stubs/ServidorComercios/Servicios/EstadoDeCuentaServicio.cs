@@ -8,7 +8,7 @@ using static ServidorComercios.Almacen;
 
 namespace ServidorComercios.Servicios;
 
-public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.ServicioEstadoDeCuentaBase
+public class EstadoDeCuentaServicio(Almacen almacen) : ServicioEstadoDeCuenta.ServicioEstadoDeCuentaBase
 {
     /// <summary>
     /// Una fecha límite vacía no limita.
@@ -29,9 +29,9 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     };
 
     // Vendedores
-    public override Task<ObtenerHistorialTransaccionesVendedorResponse> ObtenerHistorialTransaccionesVendedor(ObtenerHistorialTransaccionesVendedorRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerHistorialTransaccionesVendedorResponse> ObtenerHistorialTransaccionesVendedor(ObtenerHistorialTransaccionesVendedorRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var comercio = a.Comercio(r.ComercioId);
+        var comercio = almacen.Comercio(r.ComercioId);
         var lista = DelVendedor(comercio, r.VendedorId).OrderByDescending(t => Fecha(t.Fecha)).ToList();
         return new ObtenerHistorialTransaccionesVendedorResponse
         {
@@ -60,11 +60,11 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     }
 
     public override Task<ObtenerTotalTransaccionesDiariasVendedorResponse> ObtenerTotalTransaccionesDiariasVendedor(ObtenerTotalTransaccionesDiariasVendedorRequest r, ServerCallContext c) =>
-        a.Responder(() => TotalesDelDia(DelVendedor(a.Comercio(r.ComercioId), r.VendedorId)));
+        almacen.Responder(() => TotalesDelDia(DelVendedor(almacen.Comercio(r.ComercioId), r.VendedorId)));
 
-    public override Task<ObtenerPdfMiJornadaVendedorResponse> ObtenerPdfMiJornadaVendedor(ObtenerPdfMiJornadaVendedorRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerPdfMiJornadaVendedorResponse> ObtenerPdfMiJornadaVendedor(ObtenerPdfMiJornadaVendedorRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var comercio = a.Comercio(r.ComercioId);
+        var comercio = almacen.Comercio(r.ComercioId);
         var hoy = DelVendedor(comercio, r.VendedorId).Where(EsDeHoy).ToList();
         var totales = TotalesDelDia(hoy);
         var texto = new StringBuilder($"Mi jornada - {comercio.Comercio.NombreComercial} - vendedor {r.VendedorId} - {DateTimeOffset.Now:yyyy-MM-dd}\n");
@@ -78,11 +78,11 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     });
 
     // Información del comercio de un empleado
-    public override Task<ObtenerInformacionComercioPorIdResponse> ObtenerInformacionComercioPorId(ObtenerInformacionComercioPorIdRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerInformacionComercioPorIdResponse> ObtenerInformacionComercioPorId(ObtenerInformacionComercioPorIdRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var e = Buscar(a.Empleados, r.EmpleadoId, "Empleado");
-        var comercio = a.Comercio(e.Datos.ComercioId).Comercio;
-        var permisos = a.Permisos(e);
+        var e = Buscar(almacen.Empleados, r.EmpleadoId, "Empleado");
+        var comercio = almacen.Comercio(e.Datos.ComercioId).Comercio;
+        var permisos = almacen.Permisos(e);
         return new ObtenerInformacionComercioPorIdResponse
         {
             ComercioId = comercio.ComercioId, NombreComercio = comercio.RazonSocial, NombreComercial = comercio.NombreComercial ?? "",
@@ -96,14 +96,14 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
         };
     });
 
-    public override Task<ObtenerInformacionComercioPorNumeroCelularResponse> ObtenerInformacionComercioPorNumeroCelular(ObtenerInformacionComercioPorNumeroCelularRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerInformacionComercioPorNumeroCelularResponse> ObtenerInformacionComercioPorNumeroCelular(ObtenerInformacionComercioPorNumeroCelularRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var e = a.Empleados.Values.FirstOrDefault(x => x.Datos.NumeroCelular == r.NumeroCelular) ?? throw NoEncontrado("Empleado con celular", r.NumeroCelular);
-        var semilla = a.Comercio(e.Datos.ComercioId);
+        var e = almacen.Empleados.Values.FirstOrDefault(x => x.Datos.NumeroCelular == r.NumeroCelular) ?? throw NoEncontrado("Empleado con celular", r.NumeroCelular);
+        var semilla = almacen.Comercio(e.Datos.ComercioId);
         var comercio = semilla.Comercio;
-        var permisos = a.Permisos(e);
-        var dispositivo = a.Dispositivos.Values.FirstOrDefault(d => d.ComercioId == comercio.ComercioId && d.Identificador == e.Id)
-            ?? a.Dispositivos.Values.FirstOrDefault(d => d.ComercioId == comercio.ComercioId);
+        var permisos = almacen.Permisos(e);
+        var dispositivo = almacen.Dispositivos.Values.FirstOrDefault(d => d.ComercioId == comercio.ComercioId && d.Identificador == e.Id)
+            ?? almacen.Dispositivos.Values.FirstOrDefault(d => d.ComercioId == comercio.ComercioId);
         var delVendedor = DelVendedor(semilla, e.Id).ToList();
         var riesgos = semilla.ParametrosRiesgos ?? new ObtenerParametrosRiesgosResponse();
         return new ObtenerInformacionComercioPorNumeroCelularResponse
@@ -135,7 +135,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     // Estados de cuenta
     private ObtenerEstadosDeCuentaResponse EstadosDeCuenta(string comercioId, int offset, int limit)
     {
-        var lista = a.Comercio(comercioId).EstadosDeCuenta.OrderByDescending(e => Fecha(e.Detalle.FechaGeneracion)).ToList();
+        var lista = almacen.Comercio(comercioId).EstadosDeCuenta.OrderByDescending(e => Fecha(e.Detalle.FechaGeneracion)).ToList();
         return new ObtenerEstadosDeCuentaResponse
         {
             TotalRegistros = lista.Count,
@@ -150,22 +150,22 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     }
 
     public override Task<ObtenerEstadosDeCuentaResponse> ObtenerEstadosDeCuenta(ObtenerEstadosDeCuentaRequest r, ServerCallContext c) =>
-        a.Responder(() => EstadosDeCuenta(r.ComercioId, r.Offset, r.Limit));
+        almacen.Responder(() => EstadosDeCuenta(r.ComercioId, r.Offset, r.Limit));
 
     public override Task<ObtenerEstadosDeCuentaResponse> ObtenerEstadosDeCuentaComercio(ObtenerEstadosDeCuentaComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => EstadosDeCuenta(r.ComercioId, r.Offset, r.Limit));
+        almacen.Responder(() => EstadosDeCuenta(r.ComercioId, r.Offset, r.Limit));
 
     /// <summary>
     /// Sin id, el último estado de cuenta del comercio.
     /// </summary>
     private EstadoDeCuenta EstadoDeCuenta(string comercioId, string id)
     {
-        var estados = a.Comercio(comercioId).EstadosDeCuenta;
+        var estados = almacen.Comercio(comercioId).EstadosDeCuenta;
         return (id == "" ? estados.MaxBy(e => Fecha(e.Detalle.FechaGeneracion)) : estados.FirstOrDefault(e => e.Id == id))
             ?? throw NoEncontrado("Estado de cuenta", id);
     }
 
-    public override Task<ObtenerEstadoDeCuentaResponse> ObtenerEstadoDeCuenta(ObtenerEstadoDeCuentaRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerEstadoDeCuentaResponse> ObtenerEstadoDeCuenta(ObtenerEstadoDeCuentaRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var respuesta = EstadoDeCuenta(r.ComercioId, r.EstadoDeCuentaId).Detalle.Clone();
         var filas = respuesta.TransaccionesConTotal.Transacciones.ToList();
@@ -174,7 +174,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
         return respuesta;
     });
 
-    public override Task<ObtenerEstadoDeCuentaFileResponse> ObtenerCsvEstadoCuenta(ObtenerEstadoDeCuentaFileRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerEstadoDeCuentaFileResponse> ObtenerCsvEstadoCuenta(ObtenerEstadoDeCuentaFileRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var estado = EstadoDeCuenta(r.ComercioId, r.EstadoDeCuentaId);
         var csv = new StringBuilder("Fecha,Tipo,Id,Monto,Usuario,Sucursal,Descripcion\n");
@@ -183,7 +183,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
         return new ObtenerEstadoDeCuentaFileResponse { Contenido = csv.ToString(), Nombre = $"estado-de-cuenta-{estado.Id}.csv" };
     });
 
-    public override Task<ObtenerEstadoDeCuentaFileResponse> ObtenerPdfEstadoCuenta(ObtenerEstadoDeCuentaFileRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerEstadoDeCuentaFileResponse> ObtenerPdfEstadoCuenta(ObtenerEstadoDeCuentaFileRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var estado = EstadoDeCuenta(r.ComercioId, r.EstadoDeCuentaId);
         var d = estado.Detalle;
@@ -200,9 +200,9 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     private IEnumerable<Transaccion> SinEstadoDeCuenta(ComercioSemilla c, string limite) =>
         c.Transacciones.Where(t => t.EstadoDeCuentaId == "" && HastaLimite(t, limite));
 
-    public override Task<ObtenerComerciosParaCrearEstadoCuentaResponse> ObtenerComerciosParaCrearEstadoCuenta(ObtenerComerciosParaCrearEstadoCuentaRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerComerciosParaCrearEstadoCuentaResponse> ObtenerComerciosParaCrearEstadoCuenta(ObtenerComerciosParaCrearEstadoCuentaRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var lista = a.Comercios.Values.Where(x => SinEstadoDeCuenta(x, r.FechaLimiteTransaccion).Any()).ToList();
+        var lista = almacen.Comercios.Values.Where(x => SinEstadoDeCuenta(x, r.FechaLimiteTransaccion).Any()).ToList();
         return new ObtenerComerciosParaCrearEstadoCuentaResponse
         {
             Total = lista.Count,
@@ -214,9 +214,9 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     /// Reúne las transacciones hasta la fecha límite que ningún estado de cuenta tiene todavía;
     /// el saldo parte del saldo actual del último estado de cuenta.
     /// </summary>
-    public override Task<CrearEstadoDeCuentaComercioResponse> CrearEstadoDeCuentaComercio(CrearEstadoDeCuentaComercioRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearEstadoDeCuentaComercioResponse> CrearEstadoDeCuentaComercio(CrearEstadoDeCuentaComercioRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var comercio = a.Comercio(r.ComercioId);
+        var comercio = almacen.Comercio(r.ComercioId);
         var transacciones = SinEstadoDeCuenta(comercio, r.FechaLimiteTransaccion).OrderBy(t => Fecha(t.Fecha)).ToList();
         if (transacciones.Count == 0) return new CrearEstadoDeCuentaComercioResponse { Resultado = false };
         var anterior = comercio.EstadosDeCuenta.MaxBy(e => Fecha(e.Detalle.FechaGeneracion))?.Detalle.SaldoActual ?? 0;
@@ -240,16 +240,16 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
     });
 
     // Consignaciones
-    public override Task<ActualizarTransaccionesVendedorPorConsignarResponse> ActualizarTransaccionesVendedorPorConsignar(ActualizarTransaccionesVendedorPorConsignarRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ActualizarTransaccionesVendedorPorConsignarResponse> ActualizarTransaccionesVendedorPorConsignar(ActualizarTransaccionesVendedorPorConsignarRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var marcadas = a.Comercio(r.ComercioId).Transacciones.Where(t => t.ConsignacionId == "" && HastaLimite(t, r.FechaLimiteTransaccion)).ToList();
+        var marcadas = almacen.Comercio(r.ComercioId).Transacciones.Where(t => t.ConsignacionId == "" && HastaLimite(t, r.FechaLimiteTransaccion)).ToList();
         foreach (var t in marcadas) t.PorConsignar = true;
         return new ActualizarTransaccionesVendedorPorConsignarResponse { Resultado = marcadas.Count > 0 };
     });
 
-    public override Task<ObtenerComerciosPendientesPorConsignacionResponse> ObtenerComerciosPendientesPorConsignacion(ObtenerComerciosPendientesPorConsignacionRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerComerciosPendientesPorConsignacionResponse> ObtenerComerciosPendientesPorConsignacion(ObtenerComerciosPendientesPorConsignacionRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var lista = a.Comercios.Values
+        var lista = almacen.Comercios.Values
             .Where(x => x.Transacciones.Any(t => t.PorConsignar && t.ConsignacionId == "" && HastaLimite(t, r.FechaDeConsulta))).ToList();
         return new ObtenerComerciosPendientesPorConsignacionResponse
         {
@@ -260,12 +260,12 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
 
     private (ComercioSemilla, Consignacion, List<Transaccion>) Consignacion(string comercioId, string consignacionId, string estadoFinanciero)
     {
-        var comercio = a.Comercio(comercioId);
+        var comercio = almacen.Comercio(comercioId);
         var consignacion = comercio.Consignaciones.FirstOrDefault(x => x.Id == consignacionId) ?? throw NoEncontrado("Consignación", consignacionId);
         return (comercio, consignacion, comercio.Transacciones.Where(t => t.ConsignacionId == consignacionId && t.EstadoFinanciero == estadoFinanciero).ToList());
     }
 
-    public override Task<ObtenerConsignacionResponse> ObtenerConsignacion(ObtenerConsignacionRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerConsignacionResponse> ObtenerConsignacion(ObtenerConsignacionRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var (comercio, consignacion, transacciones) = Consignacion(r.ComercioId, r.ConsignacionId, r.EstadoFinanciero);
         var todas = comercio.Transacciones.Where(t => t.ConsignacionId == consignacion.Id).ToList();
@@ -288,7 +288,7 @@ public class EstadoDeCuentaServicio(Almacen a) : ServicioEstadoDeCuenta.Servicio
         };
     });
 
-    public override Task<ObtenerTransaccionesParaConsignarPorEstadoFinancieroResponse> ObtenerTransaccionesParaConsignarPorEstadoFinanciero(ObtenerTransaccionesParaConsignarPorEstadoFinancieroRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerTransaccionesParaConsignarPorEstadoFinancieroResponse> ObtenerTransaccionesParaConsignarPorEstadoFinanciero(ObtenerTransaccionesParaConsignarPorEstadoFinancieroRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var (_, _, transacciones) = Consignacion(r.ComercioId, r.ConsignacionId, r.EstadoFinanciero);
         return new ObtenerTransaccionesParaConsignarPorEstadoFinancieroResponse

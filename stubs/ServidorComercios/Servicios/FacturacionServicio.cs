@@ -6,35 +6,35 @@ using static ServidorComercios.Almacen;
 
 namespace ServidorComercios.Servicios;
 
-public class FacturacionServicio(Almacen a) : ServicioFacturacion.ServicioFacturacionBase
+public class FacturacionServicio(Almacen almacen) : ServicioFacturacion.ServicioFacturacionBase
 {
     private static readonly string[] Comisiones = ["Comision", "ReversionComision"];
 
-    public override Task<ResultadoFacturacionResponse> MarcarComisionesParaFacturar(MarcarComisionesParaFacturarRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ResultadoFacturacionResponse> MarcarComisionesParaFacturar(MarcarComisionesParaFacturarRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var hasta = Fecha(r.FechaUtc);
-        var marcadas = a.Comercios.Values.SelectMany(x => x.Transacciones)
+        var marcadas = almacen.Comercios.Values.SelectMany(x => x.Transacciones)
             .Where(t => Comisiones.Contains(t.Tipo) && t.Facturacion == "" && Fecha(t.Fecha) <= hasta).ToList();
         foreach (var t in marcadas) t.Facturacion = "PorFacturar";
         return new ResultadoFacturacionResponse { Resultado = marcadas.Count > 0 };
     });
 
-    public override Task<ObtenerComercioIdsEnProcesoFacturaComisionResponse> ObtenerComercioIdsEnProcesoFacturaComision(ObtenerComercioIdsEnProcesoFacturaComisionRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerComercioIdsEnProcesoFacturaComisionResponse> ObtenerComercioIdsEnProcesoFacturaComision(ObtenerComercioIdsEnProcesoFacturaComisionRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var ids = a.Comercios.Values.Where(x => x.Transacciones.Any(t => t.Facturacion == "PorFacturar")).Select(x => x.Comercio.ComercioId).ToList();
+        var ids = almacen.Comercios.Values.Where(x => x.Transacciones.Any(t => t.Facturacion == "PorFacturar")).Select(x => x.Comercio.ComercioId).ToList();
         return new ObtenerComercioIdsEnProcesoFacturaComisionResponse { Total = ids.Count, Lista = { Paginar(ids, r.Offset, r.Limit) } };
     });
 
     private ResultadoFacturacionResponse Cerrar(string comercioId, string tipo, string estado)
     {
-        var cerradas = a.Comercio(comercioId).Transacciones.Where(t => t.Tipo == tipo && t.Facturacion == "PorFacturar").ToList();
+        var cerradas = almacen.Comercio(comercioId).Transacciones.Where(t => t.Tipo == tipo && t.Facturacion == "PorFacturar").ToList();
         foreach (var t in cerradas) t.Facturacion = estado;
         return new ResultadoFacturacionResponse { Resultado = cerradas.Count > 0 };
     }
 
     public override Task<ResultadoFacturacionResponse> CrearFacturaComisionPorId(CrearFacturaComisionPorIdRequest r, ServerCallContext c) =>
-        a.Responder(() => Cerrar(r.ComercioId, "Comision", "Facturada"));
+        almacen.Responder(() => Cerrar(r.ComercioId, "Comision", "Facturada"));
 
     public override Task<ResultadoFacturacionResponse> CrearNotaCreditoComisionPorId(CrearNotaCreditoComisionPorIdRequest r, ServerCallContext c) =>
-        a.Responder(() => Cerrar(r.ComercioId, "ReversionComision", "Acreditada"));
+        almacen.Responder(() => Cerrar(r.ComercioId, "ReversionComision", "Acreditada"));
 }

@@ -5,11 +5,11 @@ using static ServidorComercios.Almacen;
 
 namespace ServidorComercios.Servicios;
 
-public class FinancieroServicio(Almacen a) : ServicioFinanciero.ServicioFinancieroBase
+public class FinancieroServicio(Almacen almacen) : ServicioFinanciero.ServicioFinancieroBase
 {
-    public override Task<ObtenerEntidadesBancariasResponse> ObtenerEntidadesBancarias(ObtenerEntidadesBancariasRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerEntidadesBancariasResponse> ObtenerEntidadesBancarias(ObtenerEntidadesBancariasRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var lista = a.Semilla.EntidadesBancarias.Where(e => e.Nombre.Contains(r.Query, StringComparison.OrdinalIgnoreCase)).ToList();
+        var lista = almacen.Semilla.EntidadesBancarias.Where(e => e.Nombre.Contains(r.Query, StringComparison.OrdinalIgnoreCase)).ToList();
         return new ObtenerEntidadesBancariasResponse { Total = lista.Count, Entidades = { Paginar(lista, r.Offset, r.Limit) } };
     });
 }

@@ -6,60 +6,60 @@ using static ServidorComercios.Almacen;
 
 namespace ServidorComercios.Servicios;
 
-public class SesionServicio(Almacen a) : ServicioSesion.ServicioSesionBase
+public class SesionServicio(Almacen almacen) : ServicioSesion.ServicioSesionBase
 {
     private static readonly TimeSpan VigenciaCookie = TimeSpan.FromDays(30);
 
     private CrearCookieResponse Cookie(string id, string nombre, string valor)
     {
         var cookie = new CrearCookieResponse { Id = id, Nombre = nombre, Valor = valor, FechaExpiracion = DateTimeOffset.Now.Add(VigenciaCookie).ToString("o") };
-        a.Cookies[valor] = cookie;
+        almacen.Cookies[valor] = cookie;
         return cookie;
     }
 
-    public override Task<CrearCookieResponse> CrearCookie(CrearCookieRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearCookieResponse> CrearCookie(CrearCookieRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var dispositivo = Buscar(a.Dispositivos, r.DispositivoId, "Dispositivo");
+        var dispositivo = Buscar(almacen.Dispositivos, r.DispositivoId, "Dispositivo");
         return Cookie("", "dispositivo", Convert.ToBase64String(Guid.Parse(dispositivo.Id).ToByteArray().Concat(Guid.NewGuid().ToByteArray()).ToArray()));
     });
 
     public override Task<CrearCookieResponse> CrearCookieDesdePayload(CrearCookieDesdePayloadRequest r, ServerCallContext c) =>
-        a.Responder(() => Cookie(NuevoId(), "sesion", Convert.ToBase64String(Encoding.UTF8.GetBytes(r.Payload))));
+        almacen.Responder(() => Cookie(NuevoId(), "sesion", Convert.ToBase64String(Encoding.UTF8.GetBytes(r.Payload))));
 
     private SesionResponse Sesion(string sesionId, string personaId, string dispositivoId, string infoBipSesionId)
     {
-        var dispositivo = Buscar(a.Dispositivos, dispositivoId, "Dispositivo");
+        var dispositivo = Buscar(almacen.Dispositivos, dispositivoId, "Dispositivo");
         var sesion = new SesionResponse
         {
             PersonaId = personaId, DispositivoId = dispositivo.Id, ComercioId = dispositivo.ComercioId, SucursalId = dispositivo.SucursalId, InfoBipSesionId = infoBipSesionId
         };
-        a.Sesiones[sesionId] = sesion;
+        almacen.Sesiones[sesionId] = sesion;
         return sesion;
     }
 
-    public override Task<CrearSesionResponse> CrearSesion(CrearSesionRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearSesionResponse> CrearSesion(CrearSesionRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var id = NuevoId();
         Sesion(id, r.PersonaId, r.DispositivoId, "");
-        a.Expiraciones[id] = r.FechaExpiracion;
+        almacen.Expiraciones[id] = r.FechaExpiracion;
         return new CrearSesionResponse { SesionId = id };
     });
 
-    public override Task<CrearSesionInfoBipResponse> CrearSesionInfoBip(CrearSesionInfoBipRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<CrearSesionInfoBipResponse> CrearSesionInfoBip(CrearSesionInfoBipRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var id = NuevoId();
         var sesion = Sesion(id, r.PersonaId, r.DispositivoId, NuevoId());
-        a.Expiraciones[id] = r.FechaExpiracion;
+        almacen.Expiraciones[id] = r.FechaExpiracion;
         return new CrearSesionInfoBipResponse { SesionId = id, InfoBipSesionId = sesion.InfoBipSesionId };
     });
 
     /// <summary>
     /// Una sesión que no existe no es un error: vuelve sin sesión y con estado NoExiste.
     /// </summary>
-    public override Task<ValidarSesionResponse> ValidarSesion(ValidarSesionRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ValidarSesionResponse> ValidarSesion(ValidarSesionRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        if (!a.Sesiones.TryGetValue(r.SesionId, out var sesion)) return new ValidarSesionResponse { Estado = "NoExiste" };
-        var expirada = a.Expiraciones.TryGetValue(r.SesionId, out var expiracion) && DateTimeOffset.TryParse(expiracion, out var fecha) && fecha < DateTimeOffset.Now;
+        if (!almacen.Sesiones.TryGetValue(r.SesionId, out var sesion)) return new ValidarSesionResponse { Estado = "NoExiste" };
+        var expirada = almacen.Expiraciones.TryGetValue(r.SesionId, out var expiracion) && DateTimeOffset.TryParse(expiracion, out var fecha) && fecha < DateTimeOffset.Now;
         return new ValidarSesionResponse { Estado = expirada ? "Expirada" : "Activa", Sesion = sesion.Clone() };
     });
 }

@@ -6,42 +6,42 @@ using static ServidorComercios.Almacen;
 
 namespace ServidorComercios.Servicios;
 
-public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTransaccionesBase
+public class TransaccionesServicio(Almacen almacen) : ServicioTransacciones.ServicioTransaccionesBase
 {
-    private Qr Qr(string codigo) => Buscar(a.Qrs, codigo, "Código QR");
+    private Qr Qr(string codigo) => Buscar(almacen.Qrs, codigo, "Código QR");
 
     private Sucursal SucursalExterna(string comercioId, string idExterno) =>
-        a.Sucursales.Values.FirstOrDefault(s => s.ComercioId == comercioId && s.Datos.SucursalIdExterno == idExterno)
+        almacen.Sucursales.Values.FirstOrDefault(s => s.ComercioId == comercioId && s.Datos.SucursalIdExterno == idExterno)
         ?? throw NoEncontrado("Sucursal externa", idExterno);
 
     private Empleado? VendedorExterno(string comercioId, string idExterno) =>
-        a.Empleados.Values.FirstOrDefault(e => e.Datos.ComercioId == comercioId && e.Datos.IdExterno == idExterno && idExterno != "");
+        almacen.Empleados.Values.FirstOrDefault(e => e.Datos.ComercioId == comercioId && e.Datos.IdExterno == idExterno && idExterno != "");
 
     private GenerarQrConValorResponse NuevoQr(string comercioId, string sucursalId, double valor, string descripcion, string vendedorIdExterno)
     {
         var codigo = Guid.NewGuid().ToString("N");
-        a.Qrs[codigo] = new Qr(new ObtenerInformacionVentaQrResponse
+        almacen.Qrs[codigo] = new Qr(new ObtenerInformacionVentaQrResponse
         {
             ComercioId = comercioId, SucursalId = sucursalId, Valor = valor, Descripcion = descripcion
         }, vendedorIdExterno);
         return new GenerarQrConValorResponse { Codigo = codigo };
     }
 
-    public override Task<GenerarQrConValorResponse> GenerarQrConValor(GenerarQrConValorRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<GenerarQrConValorResponse> GenerarQrConValor(GenerarQrConValorRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        a.Comercio(r.ComercioId);
+        almacen.Comercio(r.ComercioId);
         return NuevoQr(r.ComercioId, SucursalExterna(r.ComercioId, r.SucursalIdExterno).Datos.Id, r.Valor, r.Descripcion, r.VendedorIdExterno);
     });
 
-    public override Task<GenerarQrSinValorResponse> GenerarQrSinValor(GenerarQrSinValorRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<GenerarQrSinValorResponse> GenerarQrSinValor(GenerarQrSinValorRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var sucursal = Buscar(a.Sucursales, r.SucursalId, "Sucursal");
+        var sucursal = Buscar(almacen.Sucursales, r.SucursalId, "Sucursal");
         if (sucursal.ComercioId != r.ComercioId) throw NoEncontrado("Sucursal", r.SucursalId);
         return new GenerarQrSinValorResponse { Codigo = NuevoQr(r.ComercioId, r.SucursalId, 0, "", "").Codigo };
     });
 
     public override Task<ObtenerInformacionVentaQrResponse> ObtenerInformacionVentaQr(ObtenerInformacionVentaQrRequest r, ServerCallContext c) =>
-        a.Responder(() => Qr(r.Codigo).Datos.Clone());
+        almacen.Responder(() => Qr(r.Codigo).Datos.Clone());
 
     // Tipos de crédito
     private static TransaccionesTipoCreditoResponse TipoCredito(TipoCreditoComercioResponse t) => new()
@@ -50,14 +50,14 @@ public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTr
     };
 
     private TipoCreditoComercioResponse TipoCreditoPorDefecto(string comercioId) =>
-        a.Comercio(comercioId).TiposCredito.FirstOrDefault(t => t.EsDefecto && t.EsActivo) ?? throw NoEncontrado("Tipo de crédito por defecto del comercio", comercioId);
+        almacen.Comercio(comercioId).TiposCredito.FirstOrDefault(t => t.EsDefecto && t.EsActivo) ?? throw NoEncontrado("Tipo de crédito por defecto del comercio", comercioId);
 
     public override Task<TransaccionesTipoCreditoResponse> ObtenerTipoCreditoComercio(ObtenerTipoCreditoComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => TipoCredito(a.Comercio(r.ComercioId).TiposCredito.FirstOrDefault(t => t.Nombre == r.NombreTipoCredito)
+        almacen.Responder(() => TipoCredito(almacen.Comercio(r.ComercioId).TiposCredito.FirstOrDefault(t => t.Nombre == r.NombreTipoCredito)
             ?? throw NoEncontrado("Tipo de crédito", r.NombreTipoCredito)));
 
     public override Task<TransaccionesTipoCreditoResponse> ObtenerTipoCreditoComercioParaQr(ObtenerTipoCreditoComercioParaQrRequest r, ServerCallContext c) =>
-        a.Responder(() => TipoCredito(TipoCreditoPorDefecto(Qr(r.CodigoQr).Datos.ComercioId)));
+        almacen.Responder(() => TipoCredito(TipoCreditoPorDefecto(Qr(r.CodigoQr).Datos.ComercioId)));
 
     // Solicitudes de venta
     private NuevaSolicitudVentaResponse Vender(string comercioId, Sucursal? sucursal, string dispositivo, Empleado? vendedor, double valor,
@@ -70,31 +70,31 @@ public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTr
             Dispositivo = dispositivo, CompradorNombre = comprador, CompradorId = compradorId, EstadoFinanciero = "Pendiente",
             TipoCredito = tipoCredito, CreditoIdExterno = creditoIdExterno
         };
-        a.Comercio(comercioId).Transacciones.Add(transaccion);
+        almacen.Comercio(comercioId).Transacciones.Add(transaccion);
         return new NuevaSolicitudVentaResponse { TransaccionId = transaccion.Id, Estado = "Creada" };
     }
 
-    public override Task<NuevaSolicitudVentaResponse> NuevaSolicitudVenta(NuevaSolicitudVentaRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<NuevaSolicitudVentaResponse> NuevaSolicitudVenta(NuevaSolicitudVentaRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
-        var dispositivo = Buscar(a.Dispositivos, r.DispositivoId, "Dispositivo");
-        a.Empleados.TryGetValue(r.VendedorId, out var vendedor);
-        return Vender(dispositivo.ComercioId, a.Sucursales.GetValueOrDefault(dispositivo.SucursalId), dispositivo.Nombre,
+        var dispositivo = Buscar(almacen.Dispositivos, r.DispositivoId, "Dispositivo");
+        almacen.Empleados.TryGetValue(r.VendedorId, out var vendedor);
+        return Vender(dispositivo.ComercioId, almacen.Sucursales.GetValueOrDefault(dispositivo.SucursalId), dispositivo.Nombre,
             vendedor ?? VendedorExterno(dispositivo.ComercioId, r.VendedorIdExterno), r.Valor, r.Descripcion, r.CompradorNombre, r.CompradorId,
             r.NombreTipoCredito, "");
     });
 
-    public override Task<NuevaSolicitudVentaResponse> NuevaSolicitudVentaPorApi(NuevaSolicitudVentaPorApiRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<NuevaSolicitudVentaResponse> NuevaSolicitudVentaPorApi(NuevaSolicitudVentaPorApiRequest r, ServerCallContext c) => almacen.Responder(() =>
         Vender(r.ComercioId, SucursalExterna(r.ComercioId, r.SucursalIdExterno), "API", VendedorExterno(r.ComercioId, r.VendedorIdExterno), r.Valor,
             r.Descripcion, r.CompradorNombre, r.CompradorId, r.NombreTipoCredito, r.TransaccionIdExterno));
 
     /// <summary>
     /// Un QR con valor fija el monto de la venta; uno sin valor toma el de la solicitud.
     /// </summary>
-    public override Task<NuevaSolicitudVentaResponse> NuevaSolicitudVentaPorQr(NuevaSolicitudVentaPorQrRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<NuevaSolicitudVentaResponse> NuevaSolicitudVentaPorQr(NuevaSolicitudVentaPorQrRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var qr = Qr(r.CodigoQr);
         var comercioId = qr.Datos.ComercioId;
-        return Vender(comercioId, a.Sucursales.GetValueOrDefault(qr.Datos.SucursalId), "QR", VendedorExterno(comercioId, qr.VendedorIdExterno),
+        return Vender(comercioId, almacen.Sucursales.GetValueOrDefault(qr.Datos.SucursalId), "QR", VendedorExterno(comercioId, qr.VendedorIdExterno),
             qr.Datos.Valor > 0 ? qr.Datos.Valor : r.Valor, r.Descripcion, r.CompradorNombre, r.CompradorId, TipoCreditoPorDefecto(comercioId).Nombre, "");
     });
 
@@ -105,15 +105,15 @@ public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTr
     };
 
     private List<Transaccion> DelTipo(string comercioId, string tipo) =>
-        a.Comercio(comercioId).Transacciones.Where(t => t.Tipo == tipo).OrderByDescending(t => Fecha(t.Fecha)).ToList();
+        almacen.Comercio(comercioId).Transacciones.Where(t => t.Tipo == tipo).OrderByDescending(t => Fecha(t.Fecha)).ToList();
 
-    public override Task<ObtenerCreditosComercioResponse> ObtenerCreditosComercio(ObtenerCreditosComercioRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerCreditosComercioResponse> ObtenerCreditosComercio(ObtenerCreditosComercioRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var ventas = DelTipo(r.ComercioId, "Venta");
         return new ObtenerCreditosComercioResponse { Total = ventas.Count, Transacciones = { Paginar(ventas, r.Offset, r.Limit).Select(Respuesta) } };
     });
 
-    public override Task<ObtenerRecaudosComercioResponse> ObtenerRecaudosComercio(ObtenerRecaudosComercioRequest r, ServerCallContext c) => a.Responder(() =>
+    public override Task<ObtenerRecaudosComercioResponse> ObtenerRecaudosComercio(ObtenerRecaudosComercioRequest r, ServerCallContext c) => almacen.Responder(() =>
     {
         var recaudos = DelTipo(r.ComercioId, "Recaudo");
         return new ObtenerRecaudosComercioResponse { Total = recaudos.Count, Recaudos = { Paginar(recaudos, r.Offset, r.Limit).Select(Respuesta) } };
@@ -130,29 +130,29 @@ public class TransaccionesServicio(Almacen a) : ServicioTransacciones.ServicioTr
     }
 
     public override Task<ObtenerResumenTransaccionesResponse> ObtenerResumenTransacciones(ObtenerResumenTransaccionesRequest r, ServerCallContext c) =>
-        a.Responder(() => Resumen(r.ComercioId));
+        almacen.Responder(() => Resumen(r.ComercioId));
 
     public override Task<ObtenerResumenTransaccionesResponse> ObtenerResumenTransaccionesComercio(ObtenerResumenTransaccionesComercioRequest r, ServerCallContext c) =>
-        a.Responder(() => Resumen(r.ComercioId));
+        almacen.Responder(() => Resumen(r.ComercioId));
 
     /// <summary>
     /// Las transacciones de todos los comercios entre las dos fechas, incluidas; una lista de tipos
     /// vacía no filtra por tipo.
     /// </summary>
     private List<Transaccion> DelPeriodo(ICollection<string> tipos, string inicio, string fin) =>
-        a.Comercios.Values.SelectMany(x => x.Transacciones)
+        almacen.Comercios.Values.SelectMany(x => x.Transacciones)
             .Where(t => (tipos.Count == 0 || tipos.Contains(t.Tipo)) && Fecha(t.Fecha) >= Fecha(inicio) && Fecha(t.Fecha) <= Fecha(fin))
             .OrderBy(t => Fecha(t.Fecha)).ToList();
 
     public override Task<ObtenerTotalTransaccionesRegistradasResponse> ObtenerTotalTransaccionesRegistradas(ObtenerTotalTransaccionesRegistradasRequest r, ServerCallContext c) =>
-        a.Responder(() => new ObtenerTotalTransaccionesRegistradasResponse { Total = DelPeriodo(r.TiposTransacciones, r.FechaInicio, r.FechaFin).Count });
+        almacen.Responder(() => new ObtenerTotalTransaccionesRegistradasResponse { Total = DelPeriodo(r.TiposTransacciones, r.FechaInicio, r.FechaFin).Count });
 
     private static ObtenerVentasResponse Pagina(List<Transaccion> lista, int offset, int limit) =>
         new() { Total = lista.Count, Ventas = { Paginar(lista, offset, limit).Select(Respuesta) } };
 
     public override Task<ObtenerVentasResponse> ObtenerVentas(ObtenerVentasRequest r, ServerCallContext c) =>
-        a.Responder(() => Pagina(DelPeriodo(r.TiposTransacciones, r.FechaInicial, r.FechaFinal), r.Offset, r.Limit));
+        almacen.Responder(() => Pagina(DelPeriodo(r.TiposTransacciones, r.FechaInicial, r.FechaFinal), r.Offset, r.Limit));
 
     public override Task<ObtenerVentasResponse> ObtenerTransaccionRecaudoPagado(ObtenerTransaccionRecaudoPagadoRequest r, ServerCallContext c) =>
-        a.Responder(() => Pagina(DelPeriodo(["Recaudo"], r.FechaInicial, r.FechaFinal).Where(t => t.EstadoFinanciero == "Pagado").ToList(), r.Offset, r.Limit));
+        almacen.Responder(() => Pagina(DelPeriodo(["Recaudo"], r.FechaInicial, r.FechaFinal).Where(t => t.EstadoFinanciero == "Pagado").ToList(), r.Offset, r.Limit));
 }
