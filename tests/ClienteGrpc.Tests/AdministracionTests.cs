@@ -30,7 +30,7 @@ public class AdministracionTests(ServidorFixture servidor)
         Guid.Parse((await _wrapper.CrearDispositivo(new CrearDispositivoCommand(Admin, sucursalId, "Caja 1", "IMEI-1", "Movil", "Mostrador"))).Id);
 
     [Fact]
-    public async Task A01_PerfilDelComercio()
+    public async Task PerfilDelComercio()
     {
         using var logo = new MemoryStream([1, 2, 3]);
         await _wrapper.ActualizarComercio(new ActualizarComercioCommand
@@ -47,7 +47,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A01_TextoEnBlancoYSinLogoNoCambiaNada()
+    public async Task TextoEnBlancoYSinLogoNoCambiaNada()
     {
         var antes = await _wrapper.ObtenerComercio(Clavo);
 
@@ -60,7 +60,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A02_CuentasBancarias()
+    public async Task CuentasBancarias()
     {
         await _wrapper.CrearCuentaBancaria(new CrearCuentaBancariaCommand(Clavo, Admin, "Operativa", "04-01-99", BancoNacional, "Ahorros", "ACH", "Principal"));
         var cuenta = (await _wrapper.ObtenerCuentasBancarias(Clavo, Admin)).Single(c => c.NumeroCuentaBancaria == "04-01-99");
@@ -78,7 +78,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A03_Sucursales()
+    public async Task Sucursales()
     {
         await _wrapper.CrearCuentaBancaria(new CrearCuentaBancariaCommand(Clavo, Admin, "Pagos", "05-05-303030-3", BancoNacional, "Corriente", "ACH", "Pagos"));
         var cuenta = (await _wrapper.ObtenerCuentasBancarias(Clavo, Admin)).Single(c => c.NumeroCuentaBancaria == "05-05-303030-3");
@@ -107,7 +107,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A03_ListaDeSucursalesPaginadaConTotal()
+    public async Task ListaDeSucursalesPaginadaConTotal()
     {
         var comercio = Espiga;
         await CrearSucursal(comercio, "P1");
@@ -122,7 +122,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A04_Dispositivos()
+    public async Task Dispositivos()
     {
         var sucursal = Guid.Parse((await CrearSucursal(Clavo, "Dispositivos A")).Id);
         var otra = Guid.Parse((await CrearSucursal(Clavo, "Dispositivos B")).Id);
@@ -162,7 +162,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A05_ValidacionDelDispositivo()
+    public async Task ValidacionDelDispositivo()
     {
         var dispositivo = await CrearDispositivo(Guid.Parse((await CrearSucursal(Espiga, "Validación")).Id));
         var cajero = await CrearEmpleado(Espiga, "Cajero");
@@ -179,7 +179,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A06_Empleados()
+    public async Task Empleados()
     {
         var id = await CrearEmpleado(Clavo, "Cajero", apellidos: "Zapata");
         Assert.Contains((await _wrapper.ObtenerEmpleados(Clavo, Admin, 1000, 0)).Empleados, e => e.Id == id.ToString() && e.EstadoProductoEmpleado == "Activo");
@@ -200,7 +200,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A06_BuscarEmpleadosConFiltrosOrdenYPagina()
+    public async Task BuscarEmpleadosConFiltrosOrdenYPagina()
     {
         var apellido = $"Busq{Guid.NewGuid():N}";
         foreach (var rol in new[] { "Cajero", "Finanzas", "Cajero" }) await CrearEmpleado(Espiga, rol, apellido);
@@ -220,14 +220,14 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A06_NombreRolNuloFallaAntesDeLlamar()
+    public async Task NombreRolNuloFallaAntesDeLlamar()
     {
         await Assert.ThrowsAsync<ArgumentNullException>(() => _wrapper.ActualizarRolEmpleado(Guid.NewGuid(), Admin, Clavo, null!));
         await Assert.ThrowsAsync<ArgumentNullException>(() => _wrapper.CrearDispositivoDesdeAdministrador(Guid.NewGuid(), Guid.NewGuid(), null!));
     }
 
     [Fact]
-    public async Task A07_PermisosYConsultasDeEmpleados()
+    public async Task PermisosYConsultasDeEmpleados()
     {
         var roles = (await _wrapper.ObtenerRolesDeEmpleado()).Roles;
         Assert.Contains(roles, r => r.Nombre == "Cajero" && r.Caja && !r.Administrador);
@@ -243,14 +243,14 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A08_EntidadesRecaudadoras()
+    public async Task EntidadesRecaudadoras()
     {
         var entidad = Assert.Single(await _wrapper.ObtenerEntidadesRecaudadoras());
         Assert.Equal((Espiga, "Luis Batista"), (entidad.ComercioId, entidad.NombreRecaudador));
     }
 
     [Fact]
-    public async Task A09_BuscarComercios()
+    public async Task BuscarComercios()
     {
         var filtro = new FiltroCommand { Campo = "razon_social", Operador = "contiene", Valor = new Valor { Texto = "clavo" }, OperadorLogico = "and" };
 
@@ -261,7 +261,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A10_ParametrosDeRiesgo()
+    public async Task ParametrosDeRiesgo()
     {
         await _wrapper.ActualizarParametrosRiesgos(new ActualizarParametrosRiesgosCommand { ComercioId = Clavo, VentaMaxima = 950.5m, MaximoPeriodosMoraRecuperacionRecaudos = 4 });
 
@@ -270,7 +270,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A11_TiposDeCredito()
+    public async Task TiposDeCredito()
     {
         Assert.Equal("Quincenal", (await _wrapper.ObtenerComercioConfiguracionDefecto()).TipoCredito.Nombre);
         var tipo = Assert.Single(await _wrapper.ObtenerTiposCredito(Espiga));
@@ -283,7 +283,7 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A12_TipoDeConsignacion()
+    public async Task TipoDeConsignacion()
     {
         Assert.True(await _wrapper.ActualizarTipoConsignacion(new ActualizarTipoConsignacionCommand(Clavo, "Automatica", "Quincenal", null)));
 
@@ -292,14 +292,14 @@ public class AdministracionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task A13_Representantes()
+    public async Task Representantes()
     {
         Assert.Equal("Quintero", (await _wrapper.ObtenerRepresentanteLegal(Espiga)).Apellidos);
         Assert.Equal("Batista", (await _wrapper.ObtenerRepresentanteComercio(Espiga)).Apellidos);
     }
 
     [Fact]
-    public async Task A14_Directorio()
+    public async Task Directorio()
     {
         var conPromocion = await _wrapper.ObtenerComerciosDirectorio(0, 10, "espiga", [10], true, true);
         Assert.Equal((1, 1), (Assert.Single(conPromocion.Comercios).Id, conPromocion.CantidadTotal));

@@ -39,7 +39,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E01_NuevoProspecto()
+    public async Task NuevoProspecto()
     {
         var conCorreo = await _wrapper.NuevoProspecto(Persona(out _));
         Assert.Equal("ValidacionCorreoPendiente", conCorreo.Estado);
@@ -51,7 +51,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E02_VerificacionDelCorreo()
+    public async Task VerificacionDelCorreo()
     {
         var nuevo = await _wrapper.NuevoProspecto(Persona(out _));
         var reenviado = await _wrapper.ReenviarCodigoVerificacion(nuevo.Id);
@@ -62,7 +62,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E02_CodigoEquivocado()
+    public async Task CodigoEquivocado()
     {
         var nuevo = await _wrapper.NuevoProspecto(Persona(out _));
 
@@ -73,7 +73,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E03_DatosDelNegocioYPlanDePago()
+    public async Task DatosDelNegocioYPlanDePago()
     {
         var plan = (await _wrapper.ObtenerPlanesDePagoComercio()).Single(p => p.Nombre == "Plus");
         var id = (await _wrapper.NuevoProspectoSinValidacionEmail(Persona(out _))).Id;
@@ -90,7 +90,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E04_Documentos()
+    public async Task Documentos()
     {
         var id = (await _wrapper.NuevoProspectoSinValidacionEmail(Persona(out _))).Id;
         await _wrapper.ActualizarComercioPersonaJuridica(id, "Docs S.A.", "Docs", "155-2", "Calle 5", PlanBasico);
@@ -106,7 +106,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E05_RepresentanteLegal()
+    public async Task RepresentanteLegal()
     {
         var id = (await _wrapper.NuevoProspectoSinValidacionEmail(Persona(out _))).Id;
 
@@ -119,7 +119,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E06_ConsultaDelProspecto()
+    public async Task ConsultaDelProspecto()
     {
         var id = await ProspectoEnRevision("rep@x.pa");
         var prospecto = await _wrapper.ObtenerProspecto(id);
@@ -130,7 +130,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E06_ProspectoSinRepresentanteNiPlan()
+    public async Task ProspectoSinRepresentanteNiPlan()
     {
         var id = (await _wrapper.NuevoProspectoSinValidacionEmail(Persona(out var correo))).Id;
 
@@ -143,14 +143,14 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E06_ProspectoQueElBackEndNoTiene()
+    public async Task ProspectoQueElBackEndNoTiene()
     {
         var error = await Assert.ThrowsAsync<RpcException>(() => _wrapper.ObtenerProspecto(Guid.NewGuid()));
         Assert.Equal(StatusCode.NotFound, error.StatusCode);
     }
 
     [Fact]
-    public async Task E07_Revision()
+    public async Task Revision()
     {
         var id = await ProspectoEnRevision("rev@x.pa");
         Assert.Contains((await _wrapper.ObtenerProspectosParaRevisar(0, 1000)).ProspectosARevisar, p => p.Id == id.ToString());
@@ -169,7 +169,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E08_Contrato()
+    public async Task Contrato()
     {
         var id = await ProspectoEnRevision("firma@x.pa");
         await _wrapper.ObtenerProspectoParaRevisar(id, "revisor1");
@@ -184,7 +184,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E09_ContratoFirmadoManualmente()
+    public async Task ContratoFirmadoManualmente()
     {
         var id = await ProspectoEnRevision("manual@x.pa");
         await _wrapper.ObtenerProspectoParaRevisar(id, "revisor1");
@@ -200,7 +200,7 @@ public class EnrolamientoTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task E10_E11_ListasYArchivo()
+    public async Task ListasYArchivo()
     {
         var id = (await _wrapper.NuevoProspectoSinValidacionEmail(Persona(out _))).Id;
         var nombre = $"Lista {id:N}";

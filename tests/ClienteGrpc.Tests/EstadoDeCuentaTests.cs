@@ -26,7 +26,7 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task S01_EstadosDeCuenta()
+    public async Task EstadosDeCuenta()
     {
         Assert.Contains((await _wrapper.ObtenerEstadosDeCuenta(Espiga, Guid.NewGuid(), 10, 0)).EstadosDeCuenta, e => e.Id == EstadoDeCuentaEspiga.ToString());
         var delComercio = await _wrapper.ObtenerEstadosDeCuentaComercio(Espiga, 10, 0);
@@ -44,7 +44,7 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task S02_ArchivosDelEstadoDeCuenta()
+    public async Task ArchivosDelEstadoDeCuenta()
     {
         var csv = await _wrapper.ObtenerCsvEstadoCuenta(Espiga, EstadoDeCuentaEspiga);
         var filas = csv.Contenido.Trim().Split('\n');
@@ -57,7 +57,7 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task S02_SinIdSeEntregaElUltimoEstadoDeCuenta()
+    public async Task SinIdSeEntregaElUltimoEstadoDeCuenta()
     {
         var ultimo = (await _wrapper.ObtenerEstadosDeCuentaComercio(Espiga, 1, 0)).EstadosDeCuenta.Single().Id;
 
@@ -66,7 +66,7 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task S03_JornadaDelVendedor()
+    public async Task JornadaDelVendedor()
     {
         var historial = await _wrapper.ObtenerHistorialTransaccionesVendedor(Espiga, VendedorLuis, 2, 0);
         Assert.Equal(4, historial.Cantidad);
@@ -87,7 +87,7 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task S04_InformacionDelComercio()
+    public async Task InformacionDelComercio()
     {
         var cajero = await Empleado("Cajero");
 
@@ -100,14 +100,14 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task S04_ComercioQueElBackEndNoTiene()
+    public async Task ComercioQueElBackEndNoTiene()
     {
         var error = await Assert.ThrowsAsync<RpcException>(() => _wrapper.ObtenerEstadosDeCuentaComercio(Guid.NewGuid(), 10, 0));
         Assert.Equal(StatusCode.NotFound, error.StatusCode);
     }
 
     [Fact]
-    public async Task S05_Consignaciones()
+    public async Task Consignaciones()
     {
         var limite = new DateTimeOffset(2026, 12, 1, 23, 59, 0, TimeSpan.FromHours(-5));
         Assert.True((await _wrapper.ActualizarTransaccionesVendedorPorConsignar(Espiga, limite)).Resultado);
@@ -124,7 +124,7 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task S06_CreacionDelEstadoDeCuenta()
+    public async Task CreacionDelEstadoDeCuenta()
     {
         var ahora = DateTimeOffset.Now;
         Assert.Contains((await _wrapper.ObtenerComerciosParaCrearEstadoCuenta(ProductoComercioEnum.Venta, ahora, ahora, 0, 10)).Comercios, c => c.ComercioId == Espiga);
@@ -142,7 +142,7 @@ public class EstadoDeCuentaTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task J03_EstadosDeCuentaSobreUnCanal()
+    public async Task EstadosDeCuentaSobreUnCanal()
     {
         using var canal = new GrpcChannelFactory().CreateChannel(servidor.Url);
         IEstadoDeCuentaGrpcClienteWrapper wrapper = new EstadoDeCuentaGrpcClienteWrapper(canal);

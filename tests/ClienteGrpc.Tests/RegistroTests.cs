@@ -8,7 +8,7 @@ namespace ClienteGrpc.Tests;
 public class RegistroTests
 {
     [Fact]
-    public void J01_UnScopeResuelveLosOchoWrappersYLaZonaHoraria()
+    public void UnScopeResuelveLosOchoWrappersYLaZonaHoraria()
     {
         using var proveedor = new ServiceCollection().AddComercioServiceClient("http://127.0.0.1:1").BuildServiceProvider();
         using var scope = proveedor.CreateScope();
@@ -31,7 +31,7 @@ public class RegistroTests
     }
 
     [Fact]
-    public void J01_OtraZonaHorariaSeRespeta()
+    public void OtraZonaHorariaSeRespeta()
     {
         using var proveedor = new ServiceCollection().AddComercioServiceClient("http://127.0.0.1:1", "Asia/Tokyo").BuildServiceProvider();
         using var scope = proveedor.CreateScope();
@@ -43,7 +43,7 @@ public class RegistroTests
     }
 
     [Fact]
-    public void J02_TextoConDesplazamientoLlegaALaHoraLocalDeLaZona()
+    public void TextoConDesplazamientoLlegaALaHoraLocalDeLaZona()
     {
         var helper = new TimeHelper("America/Panama");
 
@@ -53,7 +53,7 @@ public class RegistroTests
     [Theory]
     [InlineData("")]
     [InlineData("no es una fecha")]
-    public void J02_TextoVacioOIlegibleDaElRespaldo(string texto)
+    public void TextoVacioOIlegibleDaElRespaldo(string texto)
     {
         var helper = new TimeHelper("America/Panama");
         var respaldo = new DateTime(2020, 5, 5);

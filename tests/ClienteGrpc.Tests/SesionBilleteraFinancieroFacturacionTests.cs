@@ -22,7 +22,7 @@ public class SesionBilleteraFinancieroFacturacionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task X01_Cookies()
+    public async Task Cookies()
     {
         var (dispositivo, _) = await Dispositivo();
 
@@ -36,7 +36,7 @@ public class SesionBilleteraFinancieroFacturacionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task X02_Sesiones()
+    public async Task Sesiones()
     {
         var (dispositivo, sucursal) = await Dispositivo();
         var persona = Guid.NewGuid();
@@ -55,7 +55,7 @@ public class SesionBilleteraFinancieroFacturacionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task X02_SesionQueElBackEndNoTiene()
+    public async Task SesionQueElBackEndNoTiene()
     {
         var validada = await _sesion.ValidarSesion(Guid.NewGuid());
 
@@ -64,7 +64,7 @@ public class SesionBilleteraFinancieroFacturacionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task B01_Billetera()
+    public async Task Billetera()
     {
         var billetera = await _billetera.ObtenerBilletera(Espiga, 1, 1);
 
@@ -74,7 +74,7 @@ public class SesionBilleteraFinancieroFacturacionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task B02_Tarjetas()
+    public async Task Tarjetas()
     {
         Assert.Equal("2029-08", (await _billetera.ObtenerTarjetaInfo(Espiga)).FechaVencimiento);
         var actual = await _billetera.ObtenerTarjeta(Espiga);
@@ -87,7 +87,7 @@ public class SesionBilleteraFinancieroFacturacionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task F01_EntidadesBancarias()
+    public async Task EntidadesBancarias()
     {
         var bancos = await _financiero.ObtenerEntidadesBancarias(Guid.NewGuid(), Clavo, "banco", 1, 1);
 
@@ -97,7 +97,7 @@ public class SesionBilleteraFinancieroFacturacionTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task F02_FacturacionDeComisiones()
+    public async Task FacturacionDeComisiones()
     {
         Assert.True(await _facturacion.MarcarComisionesParaFacturar(new DateTime(2026, 11, 30, 0, 0, 0, DateTimeKind.Utc)));
         var (cantidad, ids) = await _facturacion.ObtenerComercioIdsEnProcesoFacturaComision();

@@ -29,7 +29,7 @@ public class TransaccionesTests(ServidorFixture servidor)
         _wrapper.GenerarQrConValorAsync(new CrearQRConValorCommand { ComercioId = Espiga, SucursalIdExterno = sucursalExterna, VendedorIdExterno = "", Valor = valor, Descripcion = "Torta" });
 
     [Fact]
-    public async Task T01_CodigosQr()
+    public async Task CodigosQr()
     {
         var sucursal = await Sucursal();
         var conValor = await QrConValor(sucursal.Externo, 33.5m);
@@ -42,7 +42,7 @@ public class TransaccionesTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task T01_CodigoQrNuloOQueElBackEndNoTiene()
+    public async Task CodigoQrNuloOQueElBackEndNoTiene()
     {
         await Assert.ThrowsAsync<ArgumentNullException>(() => _wrapper.ObtenerInformacionVentaQrAsync(null!));
         await Assert.ThrowsAsync<ArgumentNullException>(() => _wrapper.NuevaSolicitudVentaPorQrAsync(new CrearSolicitudVentaPorQrCommand { CodigoQr = null }));
@@ -52,7 +52,7 @@ public class TransaccionesTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task T02_SolicitudesDeVenta()
+    public async Task SolicitudesDeVenta()
     {
         var sucursal = await Sucursal();
         var dispositivo = Guid.Parse((await _administracion.CrearDispositivo(new CrearDispositivoCommand(Guid.NewGuid(), sucursal.Id, "Caja QR", "X", "Movil", ""))).Id);
@@ -80,7 +80,7 @@ public class TransaccionesTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public void T02_ElResultadoDeRiesgoViajaEnLaSolicitud()
+    public void ElResultadoDeRiesgoViajaEnLaSolicitud()
     {
         var riesgo = Guid.NewGuid();
         var porApi = TransaccionesRequestMapper.Map<object>(new CrearSolicitudVentaPorApiCommand
@@ -104,7 +104,7 @@ public class TransaccionesTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task T03_CreditosDelComercioEnLaZonaConfigurada()
+    public async Task CreditosDelComercioEnLaZonaConfigurada()
     {
         var creditos = await _wrapper.ObtenerCreditosComercio(Espiga, 0, 1000);
 
@@ -117,7 +117,7 @@ public class TransaccionesTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task T04_RecaudosYResumen()
+    public async Task RecaudosYResumen()
     {
         var recaudos = await _wrapper.ObtenerRecaudosComercio(Guid.NewGuid(), Espiga, 0, 1000);
         var resumen = await _wrapper.ObtenerResumenTransacciones(Guid.NewGuid(), Espiga);
@@ -129,7 +129,7 @@ public class TransaccionesTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task T05_TipoDeCreditoParaUnaVenta()
+    public async Task TipoDeCreditoParaUnaVenta()
     {
         var tipo = await _wrapper.ObtenerTipoCreditoComercio(Espiga, "Quincenal");
 
@@ -139,7 +139,7 @@ public class TransaccionesTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task T06_ReportesPorPeriodo()
+    public async Task ReportesPorPeriodo()
     {
         var inicio = new DateTime(2026, 11, 1);
         var fin = new DateTime(2026, 11, 30);
@@ -153,7 +153,7 @@ public class TransaccionesTests(ServidorFixture servidor)
     }
 
     [Fact]
-    public async Task T06_SinTiposNoSeFiltraPorTipo()
+    public async Task SinTiposNoSeFiltraPorTipo()
     {
         var total = await _wrapper.ObtenerTotalTransaccionesRegistradas([], new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
 
